@@ -4,9 +4,6 @@ using System.Linq;
 using Teigha.Runtime;
 using Teigha.DatabaseServices;
 
-using IntelliCAD.Runtime;
-using IntelliCAD.EditorInput;
-using IntelliCAD.LispInput;
 using IntelliCAD.Community.DotNetInterop;
 using Community=IntelliCAD.Community;
 using System.Windows;
@@ -29,7 +26,7 @@ namespace PelviRen
         {
             try
             {
-                frmStatus frmCheckApplicationStatus = new frmStatus();
+                MyWPFWindowControl frmCheckApplicationStatus = new MyWPFWindowControl();
                 frmCheckApplicationStatus.ShowDialog();
             }
             catch (System.Exception ex)
