@@ -5,13 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
-using csEDcommandClassLibrary;
 using Autodesk.AutoCAD.ApplicationServices;
 
 
 using System.Media;
 
-using ResourceEI;
 
 namespace DalbeLor
 {
