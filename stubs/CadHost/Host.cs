@@ -27,21 +27,25 @@ namespace CadHost
             public string Name { get; }
         }
 
-        readonly TextReader input;
         readonly Dictionary<Type, object> instances = new Dictionary<Type, object>();
         readonly Dictionary<string, MethodInfo> commands = new Dictionary<string, MethodInfo>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<string, MethodInfo> lispFunctions = new Dictionary<string, MethodInfo>(StringComparer.OrdinalIgnoreCase);
         readonly Queue<string> pending = new Queue<string>();
+        // Runs queued entries on the UI thread when no entry is running (a click in a palette).
+        readonly Control ui = new Control();
+        bool running;
 
         public Host(TextReader input, TextWriter output)
         {
-            this.input = input;
+            In = input;
             Out = output;
             Current = this;
+            IntPtr handle = ui.Handle;
             IntelliCAD.Community.DotNetInterop.IntellicadDotNetLoader.RunObjectsTable.Register("intellicad", new IntelliCAD.Application());
         }
 
         public static Host Current { get; private set; }
+        public TextReader In { get; set; }
         public TextWriter Out { get; set; }
 
         [STAThread]
@@ -51,15 +55,13 @@ namespace CadHost
             foreach (string plugin in args)
                 host.Load(plugin);
             host.Initialize();
-            var ui = new Control();
-            IntPtr handle = ui.Handle;
             var reader = new Thread(() =>
             {
                 string line;
-                while ((line = host.ReadLine()) != null && (bool)ui.Invoke(new Func<bool>(() => host.Run(line))))
+                while ((line = host.ReadLine()) != null && (bool)host.ui.Invoke(new Func<bool>(() => host.Run(line))))
                 {
                 }
-                ui.BeginInvoke(new Action(Application.ExitThread));
+                host.ui.BeginInvoke(new Action(Application.ExitThread));
             });
             reader.IsBackground = true;
             reader.Start();
@@ -117,7 +119,7 @@ namespace CadHost
                 Guard(() => (app as IExtensionApplication)?.Terminate(), () => (app as Teigha.Runtime.IExtensionApplication)?.Terminate());
         }
 
-        public string ReadLine() { return input.ReadLine(); }
+        public string ReadLine() { return In.ReadLine(); }
 
         /// <summary>Echoes text as the command line shows it and runs it after the current entry.</summary>
         public void Queue(string text)
@@ -127,23 +129,38 @@ namespace CadHost
                 return;
             Out.WriteLine("Command: " + text);
             pending.Enqueue(text);
+            if (!running)
+                ui.BeginInvoke(new Func<bool>(RunPending));
         }
 
         /// <summary>Runs one entry and then what it queued; false once QUIT is read.</summary>
         public bool Run(string entry)
         {
             pending.Enqueue(entry);
-            while (pending.Count > 0)
+            return RunPending();
+        }
+
+        bool RunPending()
+        {
+            running = true;
+            try
             {
-                string next = pending.Dequeue().Trim();
-                if (next.Equals("QUIT", StringComparison.OrdinalIgnoreCase))
+                while (pending.Count > 0)
                 {
-                    pending.Clear();
-                    return false;
+                    string next = pending.Dequeue().Trim();
+                    if (next.Equals("QUIT", StringComparison.OrdinalIgnoreCase))
+                    {
+                        pending.Clear();
+                        return false;
+                    }
+                    Guard(() => Dispatch(next));
                 }
-                Guard(() => Dispatch(next));
+                return true;
             }
-            return true;
+            finally
+            {
+                running = false;
+            }
         }
 
         void Guard(params Action[] actions)

@@ -552,6 +552,7 @@ namespace DalbeLor
                 // The palette is named "ELdetaljer". The activation handler compares names in
                 // lower case, so "eldetaljer" matches it.
                 Autodesk.AutoCAD.Windows.Palette palette = m_PalSet.Add("ELdetaljer", ElcomponentsPalette);
+                LoadItems();
             }
 
             m_PalSet.Visible = visible;
