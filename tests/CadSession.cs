@@ -77,6 +77,22 @@ namespace Tests
         /// <summary>The next modal form of type T gets this answer.</summary>
         public void Answer<T>(Action<T> answer) where T : Form { formAnswers.Enqueue(f => answer((T)f)); }
 
+        /// <summary>The next file dialog gets path as its file name and is confirmed.</summary>
+        public void AnswerFile(string path)
+        {
+            Answer<Form>(dialog =>
+            {
+                Label label = dialog.Controls.OfType<Label>().Single(l => l.Text == "File name:");
+                dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
+        public static void Click(Form form, string button)
+        {
+            form.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+        }
+
         /// <summary>The next message box gets this reply; one without a reply gets OK.</summary>
         public void Reply(DialogResult reply) { messageAnswers.Enqueue(reply); }
 
@@ -114,7 +130,8 @@ namespace Tests
         /// <summary>A menu entry of the palette's context menu, as a right-click shows it.</summary>
         public static ToolStripMenuItem Menu(ListView list, string text)
         {
-            return list.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == text);
+            var entries = list.ContextMenuStrip.Items.OfType<ToolStripMenuItem>();
+            return entries.Concat(entries.SelectMany(e => e.DropDownItems.OfType<ToolStripMenuItem>())).Single(i => i.Text == text);
         }
 
         public static List<iutility.ComponentItem> Stored(string list)
@@ -122,9 +139,11 @@ namespace Tests
             return (List<iutility.ComponentItem>)typeof(iutility.GblVal).GetField(list).GetValue(null);
         }
 
-        /// <summary>Empties the size lists, so that each test starts from no sizes.</summary>
-        public void ClearSizes()
+        /// <summary>Empties the size lists and drops answers left over, so that each test starts afresh.</summary>
+        public void Reset()
         {
+            formAnswers.Clear();
+            messageAnswers.Clear();
             OnUi(() =>
             {
                 foreach (FieldInfo list in typeof(iutility.GblVal).GetFields().Where(f => f.Name.StartsWith("listsizes")))

@@ -19,7 +19,7 @@ namespace Tests
 
         public SizeTests()
         {
-            session.ClearSizes();
+            session.Reset();
             session.Type("C3D");
             session.OnUi(() => Find<RadioButton>(session.Palette("Stege"), "radioButton2D").Checked = true);
         }
