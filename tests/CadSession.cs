@@ -30,9 +30,10 @@ namespace Tests
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             File.Delete("components.xml");
             var ready = new ManualResetEventSlim();
+            var started = new StringWriter();
             var thread = new Thread(() =>
             {
-                host = new Host(TextReader.Null, TextWriter.Null);
+                host = new Host(TextReader.Null, started);
                 host.Load("ixderoelui.dll");
                 host.Load("eiutility.dll");
                 host.Initialize();
@@ -46,6 +47,8 @@ namespace Tests
             thread.IsBackground = true;
             thread.Start();
             ready.Wait();
+            if (started.ToString().Length > 0)
+                throw new InvalidOperationException("The host's start printed: " + started);
         }
 
         /// <summary>Types the lines of script into the command line; gives what the host printed.</summary>

@@ -652,6 +652,8 @@ namespace DalbeLor
                         // The caption comes from the parent element, which holds the group of the
                         // matched item.
                         string displayText = eachItem.ParentNode.Attributes["Caption"].InnerXml;
+
+                        LoadDetaljer(itemPath, eachMacro.InnerXml, iconPath, caption, displayText);
                     }
                     else
                     {
@@ -661,6 +663,15 @@ namespace DalbeLor
                     myT.Commit();
                 }
             }
+        }
+
+        /// <summary>
+        /// Hands a picked block's entry on to the Detaljer panel. The call stands in a method of its
+        /// own because it names the WPF panel, so that only this call fails where WPF can't load.
+        /// </summary>
+        static void LoadDetaljer(string blockName, string macro, string icon, string caption, string toolbarCaption)
+        {
+            ((ExpanderExample.MainWindowViewModel)iutility.UserControlDetaljer.getInstance().DataContext).LoadItem(blockName, macro, icon, caption, toolbarCaption);
         }
 
         static void handle_promptEntityOptions(object sender, PromptEntityOptionsEventArgs e)

@@ -11,6 +11,11 @@ namespace ExpanderExample
     {
         public List<ApplicationListItem> ListItems { get; set; } = new List<ApplicationListItem>();
 
+        // The panel's Export and Import write and read groups with XmlSerializer.
+        public ListItem()
+        {
+        }
+
         public ListItem(string title)
         {
             Title = title;

@@ -24,6 +24,8 @@ namespace iutility
 
         public UserControlDetaljer()
         {
+            // The panel makes its own view model, which every handler here reads.
+            this.DataContext = new MainWindowViewModel();
             this.InitializeComponent();
         }
 
