@@ -109,7 +109,15 @@ namespace Tests
             string output = session.Do(() => Menu(list, "Sätt in detalj").PerformClick());
             Assert.Contains(call, output);
             Assert.Contains("; error: no function definition: C:EL_STEGE_CENTER_ARG", output);
-            Assert.Contains(call, session.Do(() => Raise(list, "OnDoubleClick", EventArgs.Empty)));
+            // A double-click's events, as the list view gets them: its check box stays as it was.
+            Assert.Contains(call, session.Do(() =>
+            {
+                Raise(list, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                list.Items[0].Checked = true;
+                Raise(list, "OnDoubleClick", EventArgs.Empty);
+                Raise(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+            }));
+            Assert.False(session.OnUi(() => list.Items[0].Checked));
 
             session.OnUi(() => { list.SelectedItems.Clear(); return 0; });
             output = session.Do(() => Menu(list, "Sätt in detalj").PerformClick());

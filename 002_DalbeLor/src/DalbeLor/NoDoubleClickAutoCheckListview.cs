@@ -12,6 +12,8 @@ namespace DalbeLor
     public class NoDoubleClickAutoCheckListview : ListView
     {
         bool doubleClicking;
+        ListViewItem toggled;
+        bool toggledFrom;
         int insertAt = -1;
 
         public bool AllowReorder { get; set; }
@@ -25,14 +27,25 @@ namespace DalbeLor
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
-            base.OnMouseUp(e);
             doubleClicking = false;
+            // Mono's list view checks the row even when NewValue refuses it; it is set back here.
+            if (toggled != null)
+            {
+                ListViewItem row = toggled;
+                toggled = null;
+                row.Checked = toggledFrom;
+            }
+            base.OnMouseUp(e);
         }
 
         protected override void OnItemCheck(ItemCheckEventArgs ice)
         {
-            if (doubleClicking)
+            if (doubleClicking && toggled == null)
+            {
                 ice.NewValue = ice.CurrentValue;
+                toggled = Items[ice.Index];
+                toggledFrom = ice.CurrentValue == CheckState.Checked;
+            }
             base.OnItemCheck(ice);
         }
 
