@@ -34,14 +34,13 @@ namespace Tests
                 UseShellExecute = false,
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
-                RedirectStandardError = true,
             };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (Process host = Process.Start(start))
             {
                 host.StandardInput.Write(input);
                 host.StandardInput.Close();
-                string output = host.StandardOutput.ReadToEnd() + host.StandardError.ReadToEnd();
+                string output = host.StandardOutput.ReadToEnd();
                 host.WaitForExit();
                 return output;
             }
