@@ -44,7 +44,10 @@ namespace Tests
             var model = new MainWindowViewModel();
             model.LoadItem("ED-1", "(m1)", "I1", "Kontakt", "620 KRAFT");
             model.LoadItem("ED-2", "(m2)", "I2", "kontakt", "620 Kraft");
+            var bound = model.Items;
             model.LoadItem("ED-3", "(m3)", "I3", "Lampa", "Ny grupp");
+            // A binding re-reads Items on PropertyChanged and refreshes only for a new list.
+            Assert.NotSame(bound, model.Items);
 
             ApplicationListItem added = model.Items.Single(i => i.Title == "620 Kraft").ListItems.Last();
             Assert.Equal("ED-1 (m1) I1.bmp Kontakt", added.BlockName + " " + added.Macro + " " + added.iconstring + " " + added.Name);

@@ -219,6 +219,18 @@ namespace Tests
         }
 
         [Fact]
+        public void Import_with_Nej_keeps_all_three_sizes_of_a_3D_ladder()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            var ladder3D = new Component3D { ComponentType = "stege", Drawmode = "3d", List = { "400x100.0x60:Center:3D:Överkant:B" } };
+            GblVal.SerialiseObject(new Component3DList { Components = new List<Component3D> { ladder3D } }, file);
+            session.AnswerFile(file);
+            session.Reply(DialogResult.No);
+            Choose("Import - detaljlista");
+            Assert.Equal("400x100x60", Stored("listsizes3d").Single().Dimension);
+        }
+
+        [Fact]
         public void Import_refuses_a_file_of_another_kind()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");

@@ -289,7 +289,7 @@ namespace DalbeLor
 
             ed.PointMonitor += new Autodesk.AutoCAD.EditorInput.PointMonitorEventHandler(Ed_PointMonitor);
 
-            Database acCurDb = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Database;
+            Database acCurDb = e.Document.Database;
             // ObjectAppended is hooked for new documents only. ObjectModified has no handler
             // attached in this class.
             acCurDb.ObjectAppended += new ObjectEventHandler(acDB_ObjectAppended);
@@ -598,9 +598,9 @@ namespace DalbeLor
             ed.PromptingForEntity -= new PromptEntityOptionsEventHandler(handle_promptEntityOptions);
             ed.PromptedForEntity -= new PromptEntityResultEventHandler(handle_promptEntityResult);
 
-            // Only a cancel is checked here. Any other status still goes on to open the selected
-            // id.
-            if (retres.Status != PromptStatus.Cancel)
+            // Only a selection that was made (OK) goes on to open the selected id; a failed
+            // prompt leaves retres null.
+            if (retres != null && retres.Status == PromptStatus.OK)
             {
                 ObjectId id = retres.ObjectId;
 
@@ -653,7 +653,7 @@ namespace DalbeLor
                         // matched item.
                         string displayText = eachItem.ParentNode.Attributes["Caption"].InnerXml;
 
-                        LoadDetaljer(itemPath, eachMacro.InnerXml, iconPath, caption, displayText);
+                        LoadDetaljer(itemPath, eachMacro.InnerText, iconPath, caption, displayText);
                     }
                     else
                     {

@@ -139,7 +139,7 @@ namespace DalbeLor
                                 // a dot, such as "300", is left as typed, so integer zeros are
                                 // never cut.
                                 itemstring = (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemscale.Contains(".") ? itemscale.Trim().TrimEnd('0').TrimEnd('.') : itemscale) + ":" + itemjustification + ":" + itemmode;
-                                var itemString2Check = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower() + ":2d:" + item.SubItems[3].Text.ToLower();
+                                var itemString2Check = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower() + ":2d:" + (item.SubItems.Count == 4 ? item.SubItems[3].Text.ToLower() : string.Empty);
                                 // The entry is found by its Guid Id, which the list view row
                                 // carries in Tag, and not by its text. This lets width, scale or
                                 // description change without losing the match, and gives the index
@@ -165,7 +165,7 @@ namespace DalbeLor
                                 // appends the 3D justification after the mode, so the field order
                                 // differs from the 2D string.
                                 itemstring = (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemscale.Contains(".") ? itemscale.Trim().TrimEnd('0').TrimEnd('.') : itemscale) + "x" + (itemthick.Contains(".") ? itemthick.Trim().TrimEnd('0').TrimEnd('.') : itemthick)+ ":" + itemjustification + ":" + itemmode +":" + itemJst3d;
-                                var itemString2Check = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower().Split('-')[0] + ":3d:" + item.SubItems[2].Text.ToLower().Split('-')[1] + ":" + item.SubItems[3].Text.ToLower();
+                                var itemString2Check = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower().Split('-')[0] + ":3d:" + item.SubItems[2].Text.ToLower().Split('-')[1] + ":" + (item.SubItems.Count == 4 ? item.SubItems[3].Text.ToLower() : string.Empty);
                                 var sitem = tempitems3D
                                             .Select((v, index) => new { v, index, v.Id })
                                             .Where(v1 => v1.Id == (Guid)item.Tag)

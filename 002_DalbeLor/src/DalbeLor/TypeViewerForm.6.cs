@@ -54,7 +54,7 @@ namespace DalbeLor
                         MessageBox.Show("Ingen detalj vald för export");
                         return;
                     }
-                    SaveFileDialog filediag = new SaveFileDialog();
+                    using SaveFileDialog filediag = new SaveFileDialog();
                     filediag.Title = "Export sizes";
                     filediag.Filter = "*.xml|*.xml";
                     filediag.DefaultExt = "xml";
@@ -276,7 +276,7 @@ namespace DalbeLor
 
         private void importall()
         {
-            OpenFileDialog f = new OpenFileDialog();
+            using OpenFileDialog f = new OpenFileDialog();
             f.Filter = "*.xml|*.xml";
             f.DefaultExt = "xml";
             f.Multiselect = false;

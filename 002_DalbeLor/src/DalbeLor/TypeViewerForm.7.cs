@@ -42,7 +42,7 @@ namespace DalbeLor
         private DialogResult ShowInputDeleteDialog(ref List<string> checklist, string[] items)
         {
             System.Drawing.Size size = new System.Drawing.Size(300, 270);
-            System.Windows.Forms.Form inputPrompt = new System.Windows.Forms.Form();
+            using System.Windows.Forms.Form inputPrompt = new System.Windows.Forms.Form();
             inputPrompt.TopMost = true;
             inputPrompt.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             inputPrompt.ClientSize = size;

@@ -596,11 +596,10 @@ namespace DalbeLor
                         string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
                         string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[2];
                         string assemble = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3] + ":" + lstsizes[i].Split(':')[4];
-                        // Dimension holds only the first two sizes here, while ItemString keeps
-                        // all three; the add path stores all three in Dimension.
+                        // Dimension holds all three sizes, as in the add path.
                         var item = new ComponentItem
                         {
-                            Dimension = dim1 + "x" + dim2,
+                            Dimension = dim1 + "x" + dim2 + "x" + dim3,
                             Alignment = lstsizes[i].Split(':')[1],
                             DrawMode = lstsizes[i].Split(':')[2],
                             Position = lstsizes[i].Split(':')[3],

@@ -103,9 +103,9 @@ namespace ExpanderExample
                     itemExist.AddListItem(item);
                 }
             }
-            // Same list instance, reassigned only so the setter raises PropertyChanged and
-            // bindings re-read Items.
-            Items = items;
+            // A new list instance, so the setter raises PropertyChanged and bindings see a new
+            // Items and show the added entry.
+            Items = new List<ListItem>(items);
         }
 
         public List<ListItem> Items

@@ -307,11 +307,14 @@ namespace iutility {
 			else {
 				try {
 					// A missing value makes GetValue return null, so ToString throws. The catch
-					// turns that into a null result. The opened key is not closed on this path.
+					// turns that into a null result. The opened key is closed on either path.
 					return rk2.GetValue(keyName).ToString();
 				}
 				catch {
 					return null;
+				}
+				finally {
+					rk2.Close();
 				}
 			}
 		}
@@ -381,9 +384,9 @@ namespace iutility {
 				// end. Each record is added to the table before its properties are set, and it is
 				// registered with the transaction before commit.
 				if (lst.Where(s => s.ToLower() == "arial").ToArray().Length == 0) {
-					// UpgradeOpen runs at most once per missing style. When the table is already
-					// open for write, a later call is harmless.
-					st.UpgradeOpen();
+					// UpgradeOpen runs only while the table is still open for read: on a table
+					// already open for write it throws.
+					if (!st.IsWriteEnabled) st.UpgradeOpen();
 					TextStyleTableRecord txt = new TextStyleTableRecord();
 					txt.Name = "Arial";
 					st.Add(txt);
@@ -395,7 +398,7 @@ namespace iutility {
 					trans.AddNewlyCreatedDBObject(txt, true);
 				}
 				if (lst.Where(s => s.ToLower() == "isocp").ToArray().Length == 0) {
-					st.UpgradeOpen();
+					if (!st.IsWriteEnabled) st.UpgradeOpen();
 					TextStyleTableRecord txt = new TextStyleTableRecord();
 					txt.Name = "Isocp";
 					st.Add(txt);
@@ -405,7 +408,7 @@ namespace iutility {
 					trans.AddNewlyCreatedDBObject(txt, true);
 				}
 				if (lst.Where(s => s.ToLower() == "isocp2").ToArray().Length == 0) {
-					st.UpgradeOpen();
+					if (!st.IsWriteEnabled) st.UpgradeOpen();
 					TextStyleTableRecord txt = new TextStyleTableRecord();
 					txt.Name = "Isocp2";
 					st.Add(txt);

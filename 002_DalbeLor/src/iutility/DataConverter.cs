@@ -106,10 +106,10 @@ namespace iutility
                 if (ctrl.Parent is GroupBox)
                 {
                     // The key must be built the same way as in CtlsToDataMap to find the saved
-                    // value, but this suffix uses GblVal.cklass rather than pklass.
+                    // value, so this suffix uses GblVal.pklass as well.
                     if (ctrl.Parent.Parent.Name.ToLower().StartsWith("systemsettings"))
                     {
-                        controlName = controlName + GblVal.cklass.Split(' ').Last() + ctrl.Parent.Parent.Parent.Text;
+                        controlName = controlName + GblVal.pklass.Split(' ').Last() + ctrl.Parent.Parent.Parent.Text;
                     }
                 }
                 if (ctrl is TextBox)
@@ -214,11 +214,12 @@ namespace iutility
                 }
                 else if (ctrl is CheckBox)
                 {
-                    ((CheckBox)ctrl).Checked = bool.Parse(GetValue(dt, controlName));
+                    // A control without a saved row reads as false, as DataMap.GetBoolParam does.
+                    ((CheckBox)ctrl).Checked = bool.TryParse(GetValue(dt, controlName), out bool isChecked) && isChecked;
                 }
                 else if (ctrl is RadioButton)
                 {
-                    ((RadioButton)ctrl).Checked = bool.Parse(GetValue(dt, controlName));
+                    ((RadioButton)ctrl).Checked = bool.TryParse(GetValue(dt, controlName), out bool isChecked) && isChecked;
                 }
                 else if (ctrl is GroupBox)
                 {
@@ -230,7 +231,37 @@ namespace iutility
                         if (ctl == null) continue;
                         else if (c is RadioButton)
                         {
-                            ((RadioButton)c).Checked = bool.Parse(GetValue(dt, ctl));
+                            ((RadioButton)c).Checked = bool.TryParse(GetValue(dt, ctl), out bool isChecked) && isChecked;
+                        }
+                    }
+                }
+                else if (ctrl is Panel)
+                {
+                    // The children of a Panel are loaded as CtlsToDataTable saved them.
+                    foreach (Control c in ctrl.Controls)
+                    {
+                        string ctl = c.Name;
+                        if (ctl == null) continue;
+                        else if (c is TextBox)
+                        {
+                            ((TextBox)c).Text = GetValue(dt, ctl);
+                        }
+                        else if (c is Label)
+                        {
+                            if (!ctl.StartsWith("lbl"))
+                                ((Label)c).Text = GetValue(dt, ctl);
+                        }
+                        else if (c is ComboBox)
+                        {
+                            ((ComboBox)c).Text = GetValue(dt, ctl);
+                        }
+                        else if (c is CheckBox)
+                        {
+                            ((CheckBox)c).Checked = bool.TryParse(GetValue(dt, ctl), out bool isChecked) && isChecked;
+                        }
+                        else if (c is RadioButton)
+                        {
+                            ((RadioButton)c).Checked = bool.TryParse(GetValue(dt, ctl), out bool isChecked) && isChecked;
                         }
                     }
                 }
@@ -325,9 +356,8 @@ namespace iutility
                         }
                         else if (c is Label)
                         {
-                            // This checks the panel's name, not the child's, so inside a panel
-                            // whose name starts with "lbl" no labels are saved.
-                            if (!controlName.StartsWith("lbl"))
+                            // Caption labels, named with the "lbl" prefix, are not saved.
+                            if (!ctl.StartsWith("lbl"))
                                 SetValue(dr1, c.Name, ((Label)c).Text, "Label");
                         }
                         else if (c is ComboBox)

@@ -254,8 +254,8 @@ namespace iutility
             for (int i = 0; i < as1.Length; i++)
             {
                 // Values are copied as strings, so booleans and numbers from dm arrive as their
-                // text form; existing keys are overwritten.
-                SetParam(as1[i], as2[i]);
+                // text form, and null stays null; existing keys are overwritten.
+                SetParam(as1[i], dm.IsEmpty(as1[i]) ? null : as2[i]);
             }
         }
     }

@@ -33,9 +33,8 @@ namespace iutility
         {
             try
             {
-                // An empty string does nothing at all, so the ListBox clear branch below is never
-                // reached.
-                if (DisplayString != "")
+                // An empty string does nothing, except on a ListBox, which it clears below.
+                if (DisplayString != "" || Ctrl.GetType() == typeof(System.Windows.Forms.ListBox))
                 {
                     // Invoke blocks the worker until the UI thread has run the same method again
                     // with the same arguments.

@@ -83,7 +83,7 @@ namespace iutility
                 var node = nodeList.Cast<XmlNode>().Where(n => n.Attributes["Key"].InnerXml.ToLower() == reqBlockName.ToLower()).FirstOrDefault();
 
                 if (node != null)
-                    execute(node.InnerXml);
+                    execute(node.InnerText);
 
             }
         }
@@ -142,7 +142,7 @@ namespace iutility
             var node = nodeList.Cast<XmlNode>().Where(n => n.Attributes["Key"].InnerXml.ToLower() == reqBlockName.ToLower()).FirstOrDefault();
 
             if (node != null)
-                execute(node.InnerXml);
+                execute(node.InnerText);
 
         }
 
