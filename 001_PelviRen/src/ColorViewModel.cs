@@ -68,11 +68,10 @@ namespace PelviRen
         }
 
         /// <summary>
-        /// The value starts as "Red", while the fallback starts as null until the first non-empty
-        /// value is accepted.
+        /// The value and its fallback both start as "Red".
         /// </summary>
         string _colorString = "Red";
-        string previousColorString;
+        string previousColorString = "Red";
         /// <summary>
         /// Gets or sets the color. Returns a Color string.
         /// If its a aciindex returns a Color 1..255
@@ -121,8 +120,8 @@ namespace PelviRen
                     {
                         // On an empty result the value falls back to the last accepted string and
                         // PropertyChanged still fires, so a bound selector moves off the "Select"
-                        // entry it was just set to. Until one value has been accepted,
-                        // previousColorString is null and the value becomes null.
+                        // entry it was just set to. Until one value has been accepted, that is the
+                        // initial "Red".
                         _colorString = previousColorString;
                         NotifyPropertyChanged("ColorString");
                     }
@@ -222,13 +221,12 @@ namespace PelviRen
             else
             {
                 // These fixed names map straight to display names and add nothing to the list.
-                // "color 255" is listed together with "color 1" and returns "Red".
+                // "color 255" is white in the palette and returns "White", as "color 7" does.
                 if (color.ToLower() == "color 1" || color.ToLower() == "color 2" || color.ToLower() == "color 3" || color.ToLower() == "color 4" || color.ToLower() == "color 5" || color.ToLower() == "color 6" || color.ToLower() == "color 7" || color.ToLower() == "color 0" || color.ToLower() == "color 256" || color.ToLower() == "color 255")
                 {
                     switch (color.ToLower())
                     {
                         case "color 1":
-                        case "color 255":
                             return "Red";
 
                         case "color 2":
@@ -247,6 +245,7 @@ namespace PelviRen
                             return "Magenta";
 
                         case "color 7":
+                        case "color 255":
                             return "White";
 
                         case "color 0":
@@ -281,7 +280,6 @@ namespace PelviRen
                     switch (newname.ToLower())
                     {
                         case "color 1":
-                        case "color 255":
                             return "Red";
                         case "color 2":
                             return "Yellow";
@@ -294,6 +292,7 @@ namespace PelviRen
                         case "color 6":
                             return "Magenta";
                         case "color 7":
+                        case "color 255":
                             return "White";
                         case "color 0":
                             return "ByBlock";
