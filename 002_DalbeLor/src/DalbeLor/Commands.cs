@@ -162,7 +162,6 @@ namespace DalbeLor
             }
             try
             {
-                Autodesk.AutoCAD.DatabaseServices.Line aline = e.DBObject as Autodesk.AutoCAD.DatabaseServices.Line;
                 // Lines and polylines are collected here. Both are tagged when the LINE or PLINE
                 // command finishes.
                 if (e.DBObject as Autodesk.AutoCAD.DatabaseServices.Line != null || e.DBObject as Autodesk.AutoCAD.DatabaseServices.Polyline != null)
@@ -551,7 +550,7 @@ namespace DalbeLor
                 ElcomponentsPalette = new TypeViewerForm("EL detaljer");
                 // The palette is named "ELdetaljer". The activation handler compares names in
                 // lower case, so "eldetaljer" matches it.
-                Autodesk.AutoCAD.Windows.Palette palette = m_PalSet.Add("ELdetaljer", ElcomponentsPalette);
+                m_PalSet.Add("ELdetaljer", ElcomponentsPalette);
                 LoadItems();
             }
 
@@ -708,7 +707,6 @@ namespace DalbeLor
             List<string> list = new List<string>();
 
             TypedValue[] argsarray = rbfArgs.AsArray();
-            string strValue = String.Empty;
 
             foreach (TypedValue arg in argsarray)
             {
@@ -722,8 +720,7 @@ namespace DalbeLor
                 }
                 else if (arg.TypeCode == (int)LispDataType.Text)
                 {
-                    strValue = (string)arg.Value;
-                    list.Add(strValue);
+                    list.Add((string)arg.Value);
                 }
             }
 
@@ -747,7 +744,6 @@ namespace DalbeLor
             List<string> list = new List<string>();
 
             TypedValue[] argsarray = rbfArgs.AsArray();
-            string strValue = String.Empty;
 
             foreach (TypedValue arg in argsarray)
             {
@@ -761,8 +757,7 @@ namespace DalbeLor
                 }
                 else if (arg.TypeCode == (int)LispDataType.Text)
                 {
-                    strValue = (string)arg.Value;
-                    list.Add(strValue);
+                    list.Add((string)arg.Value);
                 }
             }
 
@@ -781,7 +776,6 @@ namespace DalbeLor
             List<string> list = new List<string>();
 
             TypedValue[] argsarray = rbfArgs.AsArray();
-            string strValue = String.Empty;
 
             foreach (TypedValue arg in argsarray)
             {
@@ -795,8 +789,7 @@ namespace DalbeLor
                 }
                 else if (arg.TypeCode == (int)LispDataType.Text)
                 {
-                    strValue = (string)arg.Value;
-                    list.Add(strValue);
+                    list.Add((string)arg.Value);
                 }
             }
 
@@ -818,7 +811,6 @@ namespace DalbeLor
             List<string> list = new List<string>();
 
             TypedValue[] argsarray = rbfArgs.AsArray();
-            string strValue = String.Empty;
 
             foreach (TypedValue arg in argsarray)
             {
@@ -832,8 +824,7 @@ namespace DalbeLor
                 }
                 else if (arg.TypeCode == (int)LispDataType.Text)
                 {
-                    strValue = (string)arg.Value;
-                    list.Add(strValue);
+                    list.Add((string)arg.Value);
                 }
             }
 
@@ -853,7 +844,6 @@ namespace DalbeLor
             List<string> list = new List<string>();
 
             TypedValue[] argsarray = rbfArgs.AsArray();
-            string strValue = String.Empty;
 
             foreach (TypedValue arg in argsarray)
             {
@@ -867,8 +857,7 @@ namespace DalbeLor
                 }
                 else if (arg.TypeCode == (int)LispDataType.Text)
                 {
-                    strValue = (string)arg.Value;
-                    list.Add(strValue);
+                    list.Add((string)arg.Value);
                 }
             }
 
@@ -888,7 +877,6 @@ namespace DalbeLor
             List<string> list = new List<string>();
 
             TypedValue[] argsarray = rbfArgs.AsArray();
-            string strValue = String.Empty;
 
             foreach (TypedValue arg in argsarray)
             {
@@ -902,8 +890,7 @@ namespace DalbeLor
                 }
                 else if (arg.TypeCode == (int)LispDataType.Text)
                 {
-                    strValue = (string)arg.Value;
-                    list.Add(strValue);
+                    list.Add((string)arg.Value);
                 }
             }
 
@@ -927,7 +914,6 @@ namespace DalbeLor
             List<string> list = new List<string>();
 
             TypedValue[] argsarray = rbfArgs.AsArray();
-            string strValue = String.Empty;
 
             foreach (TypedValue arg in argsarray)
             {
@@ -941,8 +927,7 @@ namespace DalbeLor
                 }
                 else if (arg.TypeCode == (int)LispDataType.Text)
                 {
-                    strValue = (string)arg.Value;
-                    list.Add(strValue);
+                    list.Add((string)arg.Value);
                 }
             }
 

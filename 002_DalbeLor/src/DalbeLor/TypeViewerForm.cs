@@ -193,9 +193,9 @@ namespace DalbeLor
                 // This first check compares the raw input, so "100.0x50x20:..." is not caught
                 // against a stored "100x50x20:..."; the second check on the normalized string is
                 // what catches that.
-                ComponentItem templist = GblVal.listsizesbox3d.Where(v =>
+                ComponentItem alreadyExist = GblVal.listsizesbox3d.Where(v =>
                 v.ItemString.ToLower() == lstsizes[i].ToLower()).FirstOrDefault();
-                if (templist == null)
+                if (alreadyExist == null)
                 {
                     #region BOX3D
                     // Expects "AxBxC:position:...:description". Fewer than three 'x' parts or no
@@ -205,9 +205,9 @@ namespace DalbeLor
                     // Trailing zeros are trimmed only when the part has a '.', so "120.50" becomes
                     // "120.5" and "40.00" becomes "40", while "100" stays whole. A part like "0.0"
                     // trims to an empty string.
-                    string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[0];
-                    string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
-                    string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[2];
+                    string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.') : sizes[0];
+                    string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.') : sizes[1];
+                    string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.') : sizes[2];
                     // The description is the last ':'-field, so with exactly two fields position
                     // and description are the same text.
                     string assemble = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
@@ -218,16 +218,15 @@ namespace DalbeLor
                         Beskrivning = lstsizes[i].Split(':').Last(),
                         ItemString = assemble,
                     };
-                    var myLvItem = item;
                     // Duplicates are matched case-insensitively on the full normalized string, so
                     // the same size with another position or description is stored as a new row.
-                    var listitm = GblVal.listsizesbox3d.Where(v => v.ItemString.ToLower() ==assemble.ToLower()).FirstOrDefault();
-                    if (listitm == null)
+                    var existingItem = GblVal.listsizesbox3d.Where(v => v.ItemString.ToLower() ==assemble.ToLower()).FirstOrDefault();
+                    if (existingItem == null)
                     {
                         // Sequence numbers are Count + 1, so they stay 1..n only while rows are
                         // never removed from the middle of the list.
-                        myLvItem.SequenceNumber = GblVal.listsizesbox3d.Count + 1;
-                        GblVal.listsizesbox3d.Add(myLvItem);
+                        item.SequenceNumber = GblVal.listsizesbox3d.Count + 1;
+                        GblVal.listsizesbox3d.Add(item);
                     }
                     #endregion
                 }
@@ -245,15 +244,15 @@ namespace DalbeLor
 
             for (int i = 0; i < lengthitem; i++)
             {
-                ComponentItem templist = GblVal.listsizesbox3df.Where(v =>
+                ComponentItem alreadyExist = GblVal.listsizesbox3df.Where(v =>
                 v.ItemString.ToLower() == lstsizes[i].ToLower()).FirstOrDefault();
-                if (templist == null)
+                if (alreadyExist == null)
                 {
                     #region BOX3D
                     string[] sizes = lstsizes[i].Split(':')[0].Split('x');
-                    string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[0];
-                    string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
-                    string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[2];
+                    string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.') : sizes[0];
+                    string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.') : sizes[1];
+                    string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.') : sizes[2];
                     string assemble = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
                     var item = new ComponentItem
                     {
@@ -262,12 +261,11 @@ namespace DalbeLor
                         Beskrivning = lstsizes[i].Split(':').Last(),
                         ItemString = assemble,
                     };
-                    var myLvItem = item;
-                    var listitm = GblVal.listsizesbox3df.Where(v => v.ItemString.ToLower() ==assemble.ToLower()).FirstOrDefault();
-                    if (listitm == null)
+                    var existingItem = GblVal.listsizesbox3df.Where(v => v.ItemString.ToLower() ==assemble.ToLower()).FirstOrDefault();
+                    if (existingItem == null)
                     {
-                        myLvItem.SequenceNumber = GblVal.listsizesbox3df.Count + 1;
-                        GblVal.listsizesbox3df.Add(myLvItem);
+                        item.SequenceNumber = GblVal.listsizesbox3df.Count + 1;
+                        GblVal.listsizesbox3df.Add(item);
                     }
                     #endregion
                 }
@@ -283,16 +281,16 @@ namespace DalbeLor
 
             for (int i = 0; i < lengthitem; i++)
             {
-                ComponentItem templist = GblVal.listsizescyl3d.Where(v =>
+                ComponentItem alreadyExist = GblVal.listsizescyl3d.Where(v =>
                 v.ItemString.ToLower() == lstsizes[i].ToLower()).FirstOrDefault();
-                if (templist == null)
+                if (alreadyExist == null)
                 {
                     #region CYL3D
                     // Cylinder sizes use two 'x' parts, for example "80.0x200:Top:Fan" becomes
                     // "80x200:Top:Fan"; a third part is ignored.
                     string[] sizes = lstsizes[i].Split(':')[0].Split('x');
-                    string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[0];
-                    string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
+                    string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.') : sizes[0];
+                    string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.') : sizes[1];
                     string assemble = dim1 + "x" + dim2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
                     var item = new ComponentItem
                     {
@@ -301,12 +299,11 @@ namespace DalbeLor
                         Beskrivning = lstsizes[i].Split(':').Last(),
                         ItemString = assemble,
                     };
-                    var myLvItem = item;
-                    var listitm = GblVal.listsizescyl3d.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
-                    if (listitm == null)
+                    var existingItem = GblVal.listsizescyl3d.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
+                    if (existingItem == null)
                     {
-                        myLvItem.SequenceNumber = GblVal.listsizescyl3d.Count + 1;
-                        GblVal.listsizescyl3d.Add(myLvItem);
+                        item.SequenceNumber = GblVal.listsizescyl3d.Count + 1;
+                        GblVal.listsizescyl3d.Add(item);
                     }
                     #endregion
                 }
@@ -322,14 +319,14 @@ namespace DalbeLor
 
             for (int i = 0; i < lengthitem; i++)
             {
-                ComponentItem templist = GblVal.listsizescyl3df.Where(v =>
+                ComponentItem alreadyExist = GblVal.listsizescyl3df.Where(v =>
                 v.ItemString.ToLower() == lstsizes[i].ToLower()).FirstOrDefault();
-                if (templist == null)
+                if (alreadyExist == null)
                 {
                     #region CYL3D
                     string[] sizes = lstsizes[i].Split(':')[0].Split('x');
-                    string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[0];
-                    string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
+                    string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.') : sizes[0];
+                    string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.') : sizes[1];
                     string assemble = dim1 + "x" + dim2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
                     var item = new ComponentItem
                     {
@@ -338,12 +335,11 @@ namespace DalbeLor
                         Beskrivning = lstsizes[i].Split(':').Last(),
                         ItemString = assemble,
                     };
-                    var myLvItem = item;
-                    var listitm = GblVal.listsizescyl3df.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
-                    if (listitm == null)
+                    var existingItem = GblVal.listsizescyl3df.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
+                    if (existingItem == null)
                     {
-                        myLvItem.SequenceNumber = GblVal.listsizescyl3df.Count + 1;
-                        GblVal.listsizescyl3df.Add(myLvItem);
+                        item.SequenceNumber = GblVal.listsizescyl3df.Count + 1;
+                        GblVal.listsizescyl3df.Add(item);
                     }
                     #endregion
                 }
@@ -358,17 +354,17 @@ namespace DalbeLor
 
             for (int i = 0; i < lengthitem; i++)
             {
-                ComponentItem templist = GblVal.listsizespipe3d.Where(v =>
+                ComponentItem alreadyExist = GblVal.listsizespipe3d.Where(v =>
                 v.ItemString.ToLower() == lstsizes[i].ToLower()).FirstOrDefault();
-                if (templist == null)
+                if (alreadyExist == null)
                 {
                     #region PIPE3D
                     // A pipe entry is "size:description"; only the first and last ':'-fields are
                     // used, so any middle fields are dropped and Position stays unset.
-                    string ritot = lstsizes[i].Split(':').First();
+                    string size = lstsizes[i].Split(':').First();
                 
                     // "32.50" becomes "32.5", and "40.0" becomes "40".
-                    string dim1 = ritot.Contains(".") ? ritot.Trim().TrimEnd('0').TrimEnd('.').ToString() : ritot;
+                    string dim1 = size.Contains(".") ? size.Trim().TrimEnd('0').TrimEnd('.') : size;
                   
                     string assemble = dim1 + ":" + lstsizes[i].Split(':').Last();
                     var item = new ComponentItem
@@ -377,12 +373,11 @@ namespace DalbeLor
                         Beskrivning = lstsizes[i].Split(':').Last(),
                         ItemString = assemble,
                     };
-                    var myLvItem = item;
-                    var listitm = GblVal.listsizespipe3d.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
-                    if (listitm == null)
+                    var existingItem = GblVal.listsizespipe3d.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
+                    if (existingItem == null)
                     {
-                        myLvItem.SequenceNumber = GblVal.listsizespipe3d.Count + 1;
-                        GblVal.listsizespipe3d.Add(myLvItem);
+                        item.SequenceNumber = GblVal.listsizespipe3d.Count + 1;
+                        GblVal.listsizespipe3d.Add(item);
                     }
                     #endregion
                 }
@@ -402,7 +397,7 @@ namespace DalbeLor
             {
                 // The third ':'-field picks 2D or 3D: "2d" in any case selects the 2D list,
                 // anything else the 3D list. An entry with fewer than three fields throws here.
-                string txt = lstsizes[i].Split(':')[2];
+                string drawMode = lstsizes[i].Split(':')[2];
 
                 List<ComponentItem> li2D = null;
                 List<ComponentItem> li3D = null;
@@ -425,16 +420,16 @@ namespace DalbeLor
                 {
                     li3D = GblVal.listsizesranna3d;
                 }
-                if (txt.ToLower() == "2d")
+                if (drawMode.ToLower() == "2d")
                 {
-                    ComponentItem templist = li2D.Where(v =>
+                    ComponentItem alreadyExist = li2D.Where(v =>
                     v.ItemString.ToLower() == lstsizes[i].ToLower()).FirstOrDefault();
-                    if (templist == null)
+                    if (alreadyExist == null)
                     {
                         #region 2D
                         string[] sizes = lstsizes[i].Split(':')[0].Split('x');
-                        string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[0];
-                        string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
+                        string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.') : sizes[0];
+                        string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.') : sizes[1];
                         // The 2D string is normalized from four fields: size, alignment, draw mode
                         // and description. Example: "300.0x100:Left:2d:Tray" gives
                         // "300x100:Left:2d:Tray".
@@ -447,27 +442,26 @@ namespace DalbeLor
                             Beskrivning = lstsizes[i].Split(':')[3],
                             ItemString = assemble,
                         };
-                        var myLvItem = item;
-                        var listitm = li2D.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
-                        if (listitm == null)
+                        var existingItem = li2D.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
+                        if (existingItem == null)
                         {
-                            myLvItem.SequenceNumber = li2D.Count + 1;
-                            li2D.Add(myLvItem);
+                            item.SequenceNumber = li2D.Count + 1;
+                            li2D.Add(item);
                         }
                         #endregion
                     }
                 }
                 else
                 {
-                    ComponentItem templist = li3D.Where(v =>
+                    ComponentItem alreadyExist = li3D.Where(v =>
                 v.ItemString.ToLower() == lstsizes[i].ToLower()).FirstOrDefault();
-                    if (templist == null)
+                    if (alreadyExist == null)
                     {
                         #region 3D
                         string[] sizes = lstsizes[i].Split(':')[0].Split('x');
-                        string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[0];
-                        string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
-                        string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[2];
+                        string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.') : sizes[0];
+                        string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.') : sizes[1];
+                        string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.') : sizes[2];
                         // The 3D entry string must have at least five ':'-separated fields (size,
                         // alignment, draw mode, position, description); fewer throws
                         // IndexOutOfRangeException. Example: "200.0x60x3000:Center:3d:Top:Main"
@@ -482,12 +476,11 @@ namespace DalbeLor
                             Beskrivning = lstsizes[i].Split(':')[4],
                             ItemString = assemble,
                         };
-                        var myLvItem = item;
-                        var listitm = li3D.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
-                        if (listitm == null)
+                        var existingItem = li3D.Where(v => v.ItemString.ToLower() == assemble.ToLower()).FirstOrDefault();
+                        if (existingItem == null)
                         {
-                            myLvItem.SequenceNumber = li3D.Count + 1;
-                            li3D.Add(myLvItem);
+                            item.SequenceNumber = li3D.Count + 1;
+                            li3D.Add(item);
                         }
 
                         #endregion
@@ -496,7 +489,7 @@ namespace DalbeLor
 
                 // The list is written back to the same global field it was read from, which is the
                 // same list object, so this keeps the globals unchanged.
-                if (txt.ToLower() == "2d")
+                if (drawMode.ToLower() == "2d")
 
                 {
                     if (type.ToLower()=="stege")
@@ -541,7 +534,7 @@ namespace DalbeLor
             {
                 // The third ':'-field selects the list: "2d" (any case) goes to the 2D list, and
                 // every other value, including "3D" or a typo, goes to the 3D list.
-                string txt = lstsizes[i].Split(':')[2];
+                string drawMode = lstsizes[i].Split(':')[2];
 
                 List<ComponentItem> li2D = null;
                 List<ComponentItem> li3D = null;
@@ -562,13 +555,13 @@ namespace DalbeLor
                 {
                     li3D = GblVal.listsizesranna3d;
                 }
-                if (txt.ToLower() == "2d")
+                if (drawMode.ToLower() == "2d")
                 {
                     {
                         #region 2D
                         string[] sizes = lstsizes[i].Split(':')[0].Split('x');
-                        string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[0];
-                        string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
+                        string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.') : sizes[0];
+                        string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.') : sizes[1];
                         string assemble = dim1 + "x" + dim2 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3];
                         var item = new ComponentItem
                         {
@@ -578,12 +571,11 @@ namespace DalbeLor
                             Beskrivning = lstsizes[i].Split(':')[3],
                             ItemString = assemble,
                         };
-                        var myLvItem = item;
                         // No duplicate check in this path: every entry is appended even if an
                         // equal ItemString already exists, so one string passed twice yields two
                         // rows.
-                        myLvItem.SequenceNumber = li2D.Count + 1;
-                        li2D.Add(myLvItem);
+                        item.SequenceNumber = li2D.Count + 1;
+                        li2D.Add(item);
                         #endregion
                     }
                 }
@@ -592,9 +584,9 @@ namespace DalbeLor
                     {
                         #region 3D
                         string[] sizes = lstsizes[i].Split(':')[0].Split('x');
-                        string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[0];
-                        string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[1];
-                        string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.').ToString() : sizes[2];
+                        string dim1 = sizes[0].Contains(".") ? sizes[0].Trim().TrimEnd('0').TrimEnd('.') : sizes[0];
+                        string dim2 = sizes[1].Contains(".") ? sizes[1].Trim().TrimEnd('0').TrimEnd('.') : sizes[1];
+                        string dim3 = sizes[2].Contains(".") ? sizes[2].Trim().TrimEnd('0').TrimEnd('.') : sizes[2];
                         string assemble = dim1 + "x" + dim2 + "x" + dim3 + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3] + ":" + lstsizes[i].Split(':')[4];
                         // Dimension holds all three sizes, as in the add path.
                         var item = new ComponentItem
@@ -606,15 +598,14 @@ namespace DalbeLor
                             Beskrivning = lstsizes[i].Split(':')[4],
                             ItemString = assemble,
                         };
-                        var myLvItem = item;
-                        myLvItem.SequenceNumber = li3D.Count + 1;
-                        li3D.Add(myLvItem);
+                        item.SequenceNumber = li3D.Count + 1;
+                        li3D.Add(item);
 
                         #endregion
                     }
                 }
 
-                if (txt.ToLower() == "2d")
+                if (drawMode.ToLower() == "2d")
 
                 {
                     if (type.ToLower() == "stege")
@@ -662,9 +653,9 @@ namespace DalbeLor
             {
                 {
                     #region PIPE3D
-                    string ritot = lstsizes[i].Split(':').First();
+                    string size = lstsizes[i].Split(':').First();
                     
-                    string dim1 = ritot.Contains(".") ? ritot.Trim().TrimEnd('0').TrimEnd('.').ToString() : ritot;
+                    string dim1 = size.Contains(".") ? size.Trim().TrimEnd('0').TrimEnd('.') : size;
                   
                     string assemble = dim1 + ":" + lstsizes[i].Split(':').Last();
                     var item = new ComponentItem
@@ -673,11 +664,10 @@ namespace DalbeLor
                         Beskrivning = lstsizes[i].Split(':').Last(),
                         ItemString = assemble,
                     };
-                    var myLvItem = item;
                         // Numbering keeps going from the current count, so a list that was not
                         // cleared continues after its existing rows.
-                        myLvItem.SequenceNumber = GblVal.listsizespipe3d.Count + 1;
-                        GblVal.listsizespipe3d.Add(myLvItem);
+                        item.SequenceNumber = GblVal.listsizespipe3d.Count + 1;
+                        GblVal.listsizespipe3d.Add(item);
                   
                     #endregion
                 }
