@@ -29,13 +29,12 @@ namespace DalbeLor
             int num = components.Count;
             // OrderBy is stable, so components with the same SequenceNumber keep their stored
             // order. num is taken before sorting, but the sorted copy has the same length.
-            var sorted = components.OrderBy(v => v.SequenceNumber).ToList();
-            components = sorted;
+            components = components.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < num; i++)
             {
                 // The first colon-separated field is the size name. The text after the last colon
                 // is the user text. With no colon, both are the whole string.
-                string item = components[i].ItemString.Split(':')[0];
+                string size = components[i].ItemString.Split(':')[0];
                 string usertext = string.Empty;
                 usertext = components[i].ItemString.Split(':').Last();
                 Guid objid = components[i].Id;
@@ -45,7 +44,7 @@ namespace DalbeLor
                 bool result = false;
                 for (int j = 0; j < listSizesC3DR.Items.Count; j++)
                 {
-                    if (listSizesC3DR.Items[j].GetSubItemFirst().ToLower() == item.ToLower() && listSizesC3DR.Items[j].SubItems[2].Text.ToLower() == usertext.ToLower())
+                    if (listSizesC3DR.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3DR.Items[j].SubItems[2].Text.ToLower() == usertext.ToLower())
                     {
                         result = true;
                         break;
@@ -57,14 +56,14 @@ namespace DalbeLor
                     // The number is the 1-based row index. The suffix counts rows added earlier
                     // with the same name and user text. For example, the third "50" with equal
                     // text shows as "50 (2)".
-                    lw = new ListViewItem(new string[] { (listSizesC3DR.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizesC3DR, item, string.Empty, usertext), usertext });
+                    lw = new ListViewItem(new string[] { (listSizesC3DR.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3DR, size, string.Empty, usertext), usertext });
                     lw.Tag = objid;
                     listSizesC3DR.Items.Add(lw);
                 }
                 else
                 {
                     ListViewItem lw = null;
-                    lw = new ListViewItem(new string[] { (listSizesC3DR.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizesC3DR, item, string.Empty, usertext), usertext });
+                    lw = new ListViewItem(new string[] { (listSizesC3DR.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3DR, size, string.Empty, usertext), usertext });
                     lw.Tag = objid;
                     listSizesC3DR.Items.Add(lw);
                 }
@@ -107,44 +106,43 @@ namespace DalbeLor
             // This indexes fields 1 and 2 of ItemString, so every entry here must have at least
             // three colon-separated fields or the indexing throws.
             int num = components.Count;
-            var sorted = components.OrderBy(v => v.SequenceNumber).ToList();
-            components = sorted;
+            components = components.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < num; i++)
             {
-                string item = components[i].ItemString.Split(':')[0];
-                string usertext = components[i].ItemString.Split(':')[1];
-                string ceedj = components[i].ItemString.Split(':')[2];
-                string inputText1 = string.Empty;
-                string inputText = string.Empty;
+                string size = components[i].ItemString.Split(':')[0];
+                string position = components[i].ItemString.Split(':')[1];
+                string drawMode = components[i].ItemString.Split(':')[2];
+                string position3d = string.Empty;
+                string description = string.Empty;
 
                 // Field 2 marks 3D entries. Those carry an extra field 3, which is joined to field
-                // 1 as "usertext-inputText1" in column 2. The optional last field goes in column 3
+                // 1 as "position-position3d" in column 2. The optional last field goes in column 3
                 // only when the total field count is 5 for 3D entries or 4 for 2D entries.
-                if (ceedj.ToUpper().Contains("3D"))
+                if (drawMode.ToUpper().Contains("3D"))
                 {
-                    ceedj = components[i].ItemString.Split(':')[2];
-                    inputText1 = components[i].ItemString.Split(':')[3];
+                    drawMode = components[i].ItemString.Split(':')[2];
+                    position3d = components[i].ItemString.Split(':')[3];
                     if (components[i].ItemString.Split(':').Length == 5)
                     {
-                        inputText = components[i].ItemString.Split(':').Last();
+                        description = components[i].ItemString.Split(':').Last();
                     }
                 }
                 else
                 {
                     if (components[i].ItemString.Split(':').Length == 4)
                     {
-                        inputText = components[i].ItemString.Split(':').Last();
+                        description = components[i].ItemString.Split(':').Last();
                     }
                 }
                 Guid objid = components[i].Id;
                 bool result = false;
                 for (int j = 0; j < listSizes.Items.Count; j++)
                 {
-                    if (ceedj.ToUpper().Contains("3D"))
+                    if (drawMode.ToUpper().Contains("3D"))
                     {
-                        // For 3D entries, the comparison uses the joined "usertext-inputText1"
+                        // For 3D entries, the comparison uses the joined "position-position3d"
                         // form, matching how the row's column 2 is built below.
-                        if (listSizes.Items[j].GetSubItemFirst().ToLower() == item.ToLower() && listSizes.Items[j].SubItems[2].Text.ToLower() == usertext.ToLower() + "-" + inputText1.ToLower() && listSizes.Items[j].SubItems[3].Text.ToLower() == inputText.ToLower())
+                        if (listSizes.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizes.Items[j].SubItems[2].Text.ToLower() == position.ToLower() + "-" + position3d.ToLower() && listSizes.Items[j].SubItems[3].Text.ToLower() == description.ToLower())
                         {
                             result = true;
                             break;
@@ -152,7 +150,7 @@ namespace DalbeLor
                     }
                     else
                     {
-                        if (listSizes.Items[j].GetSubItemFirst().ToLower() == item.ToLower() && listSizes.Items[j].SubItems[2].Text.ToLower() == usertext.ToLower() && listSizes.Items[j].SubItems[3].Text.ToLower() == inputText.ToLower())
+                        if (listSizes.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizes.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizes.Items[j].SubItems[3].Text.ToLower() == description.ToLower())
                         {
                             result = true;
                             break;
@@ -164,27 +162,27 @@ namespace DalbeLor
                 ListViewItem lw = null;
                 if (result)
                 {
-                    // inputText1 is filled only for 3D entries. An empty value means column 2
-                    // holds usertext alone.
-                    if (string.IsNullOrEmpty(inputText1))
+                    // position3d is filled only for 3D entries. An empty value means column 2
+                    // holds position alone.
+                    if (string.IsNullOrEmpty(position3d))
                     {
-                        lw = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizes, item, usertext, inputText), usertext, inputText });
+                        lw = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, description), position, description });
                     }
                     else
                     {
-                        lw = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizes, item, usertext + "-" + inputText1, inputText), usertext + "-" + inputText1, inputText });
+                        lw = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + position3d, description), position + "-" + position3d, description });
 
                     }
                 }
                 else
                 {
-                    if (string.IsNullOrEmpty(inputText1))
+                    if (string.IsNullOrEmpty(position3d))
                     {
-                        lw = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizes, item, usertext, inputText), usertext, inputText });
+                        lw = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, description), position, description });
                     }
                     else
                     {
-                        lw = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizes, item, usertext + "-" + inputText1, inputText), usertext + "-" + inputText1, inputText });
+                        lw = new ListViewItem(new string[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + position3d, description), position + "-" + position3d, description });
 
                     }
                 }
@@ -237,7 +235,7 @@ namespace DalbeLor
         }
         /// <summary>
         /// Box sizes for listSizesC3D. The first field is the name, the second is column 2, and the
-        /// last is the dimension in column 3. ItemString needs at least two fields here, or the
+        /// last is the description in column 3. ItemString needs at least two fields here, or the
         /// index [1] throws.
         /// </summary>
         public void LoadItemsBoxMod()
@@ -250,19 +248,18 @@ namespace DalbeLor
             if (GblVal.listsizesbox3d == null) { GblVal.listsizesbox3d = new List<ComponentItem>(); }
             components = GblVal.listsizesbox3d;
             int num = components.Count;
-            var sorted = components.OrderBy(v => v.SequenceNumber).ToList();
-            components = sorted;
+            components = components.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < num; i++)
             {
-                string item = components[i].ItemString.Split(':')[0];
-                string dimension = string.Empty;
-                string j = components[i].ItemString.Split(':')[1];
-                dimension = components[i].ItemString.Split(':').Last();
+                string size = components[i].ItemString.Split(':')[0];
+                string description = string.Empty;
+                string position = components[i].ItemString.Split(':')[1];
+                description = components[i].ItemString.Split(':').Last();
                 Guid objid = components[i].Id;
                 bool result = false;
                 for (int k = 0; k < listSizesC3D.Items.Count; k++)
                 {
-                    if (listSizesC3D.Items[k].GetSubItemFirst().ToLower() == item.ToLower() && listSizesC3D.Items[k].SubItems[2].Text.ToLower() == j.ToLower() && listSizesC3D.Items[k].SubItems[3].Text.ToLower() == dimension.ToLower())
+                    if (listSizesC3D.Items[k].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[k].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[k].SubItems[3].Text.ToLower() == description.ToLower())
                     {
                         result = true;
                         break;
@@ -271,7 +268,7 @@ namespace DalbeLor
                 ListViewItem lw = null;
                 // Every entry gets a row. Repeats are shown only through the count suffix, even
                 // though result is computed.
-                lw = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizesC3D, item, j, dimension), j, dimension });
+                lw = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
                 lw.Tag = objid;
                 listSizesC3D.Items.Add(lw);
             }
@@ -291,26 +288,25 @@ namespace DalbeLor
             components = GblVal.listsizesbox3df;
 
             int num = components.Count;
-            var sorted = components.OrderBy(v => v.SequenceNumber).ToList();
-            components = sorted;
+            components = components.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < num; i++)
             {
-                string item = components[i].ItemString.Split(':')[0];
-                string dimension = string.Empty;
-                string j = components[i].ItemString.Split(':')[1];
-                dimension = components[i].ItemString.Split(':').Last();
+                string size = components[i].ItemString.Split(':')[0];
+                string description = string.Empty;
+                string position = components[i].ItemString.Split(':')[1];
+                description = components[i].ItemString.Split(':').Last();
                 Guid objid = components[i].Id;
                 bool result = false;
                 for (int k = 0; k < listSizesC3D.Items.Count; k++)
                 {
-                    if (listSizesC3D.Items[k].GetSubItemFirst().ToLower() == item.ToLower() && listSizesC3D.Items[k].SubItems[2].Text.ToLower() == j.ToLower() && listSizesC3D.Items[k].SubItems[3].Text.ToLower() == dimension.ToLower())
+                    if (listSizesC3D.Items[k].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[k].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[k].SubItems[3].Text.ToLower() == description.ToLower())
                     {
                         result = true;
                         break;
                     }
                 }
                 ListViewItem lw = null;
-                lw = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizesC3D, item, j, dimension), j, dimension });
+                lw = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
                 lw.Tag = objid;
                 listSizesC3D.Items.Add(lw);
             }
@@ -328,27 +324,26 @@ namespace DalbeLor
             if (GblVal.listsizescyl3d == null) { GblVal.listsizescyl3d = new List<ComponentItem>(); }
             components = GblVal.listsizescyl3d;
             int num = components.Count;
-            var sorted = components.OrderBy(v => v.SequenceNumber).ToList();
-            components = sorted;
+            components = components.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < num; i++)
             {
-                string item = components[i].ItemString.Split(':')[0];
-                string dimension = string.Empty;
-                string j = components[i].ItemString.Split(':')[1];
-                dimension = components[i].ItemString.Split(':').Last();
+                string size = components[i].ItemString.Split(':')[0];
+                string description = string.Empty;
+                string position = components[i].ItemString.Split(':')[1];
+                description = components[i].ItemString.Split(':').Last();
 
                 Guid objid = components[i].Id;
                 bool result = false;
                 for (int k = 0; k < listSizesC3D.Items.Count; k++)
                 {
-                    if (listSizesC3D.Items[k].GetSubItemFirst().ToLower() == item.ToLower() && listSizesC3D.Items[k].SubItems[2].Text.ToLower() == j.ToLower() && listSizesC3D.Items[k].SubItems[3].Text.ToLower() == dimension.ToLower())
+                    if (listSizesC3D.Items[k].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[k].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[k].SubItems[3].Text.ToLower() == description.ToLower())
                     {
                         result = true;
                         break;
                     }
                 }
                 ListViewItem lw = null;
-                lw = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizesC3D, item, j, dimension), j, dimension });
+                lw = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
                 lw.Tag = objid;
                 listSizesC3D.Items.Add(lw);
             }
@@ -366,26 +361,25 @@ namespace DalbeLor
             if (GblVal.listsizescyl3df == null) { GblVal.listsizescyl3df = new List<ComponentItem>(); }
             components = GblVal.listsizescyl3df;
             int num = components.Count;
-            var sorted = components.OrderBy(v => v.SequenceNumber).ToList();
-            components = sorted;
+            components = components.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < num; i++)
             {
-                string item = components[i].ItemString.Split(':')[0];
-                string dimension = string.Empty;
-                string j = components[i].ItemString.Split(':')[1];
-                dimension = components[i].ItemString.Split(':').Last();
+                string size = components[i].ItemString.Split(':')[0];
+                string description = string.Empty;
+                string position = components[i].ItemString.Split(':')[1];
+                description = components[i].ItemString.Split(':').Last();
                 Guid objid = components[i].Id;
                 bool result = false;
                 for (int k = 0; k < listSizesC3D.Items.Count; k++)
                 {
-                    if (listSizesC3D.Items[k].GetSubItemFirst().ToLower() == item.ToLower() && listSizesC3D.Items[k].SubItems[2].Text.ToLower() == j.ToLower() && listSizesC3D.Items[k].SubItems[3].Text.ToLower() == dimension.ToLower())
+                    if (listSizesC3D.Items[k].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[k].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[k].SubItems[3].Text.ToLower() == description.ToLower())
                     {
                         result = true;
                         break;
                     }
                 }
                 ListViewItem lw = null;
-                lw = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizesC3D, item, j, dimension), j, dimension });
+                lw = new ListViewItem(new string[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
                 lw.Tag = objid;
                 listSizesC3D.Items.Add(lw);
             }
@@ -403,25 +397,24 @@ namespace DalbeLor
             if (GblVal.listsizespipe3d == null) { GblVal.listsizespipe3d = new List<ComponentItem>(); }
             components = GblVal.listsizespipe3d;
             int num = components.Count;
-            var sorted = components.OrderBy(v => v.SequenceNumber).ToList();
-            components = sorted;
+            components = components.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < num; i++)
             {
-                string item = components[i].ItemString.Split(':')[0];
+                string size = components[i].ItemString.Split(':')[0];
                 string usertext = string.Empty;
                 usertext = components[i].ItemString.Split(':').Last();
                 Guid objid = components[i].Id;
                 bool result = false;
                 for (int j = 0; j < listSizesC3DR.Items.Count; j++)
                 {
-                    if (listSizesC3DR.Items[j].GetSubItemFirst().ToLower() == item.ToLower() && listSizesC3DR.Items[j].SubItems[2].Text.ToLower() == usertext.ToLower())
+                    if (listSizesC3DR.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3DR.Items[j].SubItems[2].Text.ToLower() == usertext.ToLower())
                     {
                         result = true;
                         break;
                     }
                 }
                 ListViewItem lw = null;
-                lw = new ListViewItem(new string[] { (listSizesC3DR.Items.Count + 1).ToString(), item + GetNumberOfItems(listSizesC3DR, item, string.Empty, usertext), usertext });
+                lw = new ListViewItem(new string[] { (listSizesC3DR.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3DR, size, string.Empty, usertext), usertext });
                 lw.Tag = objid;
                 listSizesC3DR.Items.Add(lw);
             }

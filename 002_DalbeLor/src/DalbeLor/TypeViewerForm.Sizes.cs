@@ -26,13 +26,13 @@ namespace DalbeLor
                 // Only values with a dot are normalised: "250.00" becomes "250." after
                 // TrimEnd('0') and then "250" after TrimEnd('.'), and "12.50" becomes "12.5".
                 // Values without a dot are kept exactly as given, surrounding spaces included.
-                string higth = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
+                string height = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
                 string width = dims[1].Contains(".") ? dims[1].Trim().TrimEnd('0').TrimEnd('.') : dims[1];
                 string depth = dims[2].Contains(".") ? dims[2].Trim().TrimEnd('0').TrimEnd('.') : dims[2];
-                var totalAssemble = higth + "x" + width + "x" + depth + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
-                ComponentItem temptItem = new ComponentItem
+                var totalAssemble = height + "x" + width + "x" + depth + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
+                ComponentItem tempItem = new ComponentItem
                 {
-                    Dimension = higth + "x" + width + "x" + depth,
+                    Dimension = height + "x" + width + "x" + depth,
                     Position = lstsizes[i].Split(':')[1],
                     Beskrivning = lstsizes[i].Split(':').Last(),
                     ItemString= totalAssemble
@@ -40,8 +40,8 @@ namespace DalbeLor
 
                 // Sequence numbers continue from the current list size. For example, with 3 stored
                 // items the next item gets 4.
-                temptItem.SequenceNumber = GblVal.listsizesbox3d.Count + 1;
-                GblVal.listsizesbox3d.Add(temptItem);
+                tempItem.SequenceNumber = GblVal.listsizesbox3d.Count + 1;
+                GblVal.listsizesbox3d.Add(tempItem);
             }
             LoadItemsBoxMod();
 
@@ -55,20 +55,20 @@ namespace DalbeLor
             for (int i = 0; i < count; i++)
             {
                 string[] dims = lstsizes[i].Split(':')[0].Split('x');
-                string higth = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
+                string height = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
                 string width = dims[1].Contains(".") ? dims[1].Trim().TrimEnd('0').TrimEnd('.') : dims[1];
                 string depth = dims[2].Contains(".") ? dims[2].Trim().TrimEnd('0').TrimEnd('.') : dims[2];
-                var totalAssemble = higth + "x" + width + "x" + depth + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
-                ComponentItem temptItem = new ComponentItem
+                var totalAssemble = height + "x" + width + "x" + depth + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
+                ComponentItem tempItem = new ComponentItem
                 {
-                    Dimension = higth + "x" + width + "x" + depth,
+                    Dimension = height + "x" + width + "x" + depth,
                     Position = lstsizes[i].Split(':')[1],
                     Beskrivning = lstsizes[i].Split(':').Last(),
                     ItemString = totalAssemble
                 };
  
-                temptItem.SequenceNumber = GblVal.listsizesbox3df.Count + 1;
-                GblVal.listsizesbox3df.Add(temptItem);
+                tempItem.SequenceNumber = GblVal.listsizesbox3df.Count + 1;
+                GblVal.listsizesbox3df.Add(tempItem);
 
 
             }
@@ -87,19 +87,19 @@ namespace DalbeLor
             {
                 // Each entry is expected as "HxW:position:...:description".
                 string[] dims = lstsizes[i].Split(':')[0].Split('x');
-                string higth = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
+                string height = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
                 string width = dims[1].Contains(".") ? dims[1].Trim().TrimEnd('0').TrimEnd('.') : dims[1];
-                var totalAssemble = higth + "x" + width + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
-                ComponentItem temptItem = new ComponentItem
+                var totalAssemble = height + "x" + width + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
+                ComponentItem tempItem = new ComponentItem
                 {
-                    Dimension = higth + "x" + width,
+                    Dimension = height + "x" + width,
                     Position = lstsizes[i].Split(':')[1],
                     Beskrivning = lstsizes[i].Split(':').Last(),
                     ItemString = totalAssemble
                 };
 
-                temptItem.SequenceNumber = GblVal.listsizescyl3d.Count + 1;
-                GblVal.listsizescyl3d.Add(temptItem);
+                tempItem.SequenceNumber = GblVal.listsizescyl3d.Count + 1;
+                GblVal.listsizescyl3d.Add(tempItem);
             }
             LoadItemsCylMod();
 
@@ -114,19 +114,19 @@ namespace DalbeLor
             for (int i = 0; i < count; i++)
             {
                 string[] dims = lstsizes[i].Split(':')[0].Split('x');
-                string higth = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
+                string height = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
                 string width = dims[1].Contains(".") ? dims[1].Trim().TrimEnd('0').TrimEnd('.') : dims[1];
-                var totalAssemble = higth + "x" + width + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
-                ComponentItem temptItem = new ComponentItem
+                var totalAssemble = height + "x" + width + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':').Last();
+                ComponentItem tempItem = new ComponentItem
                 {
-                    Dimension = higth + "x" + width,
+                    Dimension = height + "x" + width,
                     Position = lstsizes[i].Split(':')[1],
                     Beskrivning = lstsizes[i].Split(':').Last(),
                     ItemString = totalAssemble
                 };
 
-                temptItem.SequenceNumber = GblVal.listsizescyl3df.Count + 1;
-                GblVal.listsizescyl3df.Add(temptItem);
+                tempItem.SequenceNumber = GblVal.listsizescyl3df.Count + 1;
+                GblVal.listsizescyl3df.Add(tempItem);
             }
             LoadItemsCylModf();
 
@@ -193,8 +193,8 @@ namespace DalbeLor
                         var totalAssemble = height + "x" + width + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3];
                         // This is the normalised duplicate check. An entry is added only if no
                         // stored ItemString equals totalAssemble, ignoring case.
-                        var exetingItem = listcomp2d.Where(item => item.ItemString.ToLower() == totalAssemble.ToLower()).FirstOrDefault();
-                        var temptItem = new ComponentItem
+                        var existingItem = listcomp2d.Where(item => item.ItemString.ToLower() == totalAssemble.ToLower()).FirstOrDefault();
+                        var tempItem = new ComponentItem
                         {
                             Dimension = height + "x" + width,
                             Alignment = lstsizes[i].Split(':')[1],
@@ -202,12 +202,12 @@ namespace DalbeLor
                             Beskrivning = lstsizes[i].Split(':')[3],
                             ItemString = totalAssemble
                         };
-                        if (exetingItem == null)
+                        if (existingItem == null)
                         {
                             // The sequence number is one past the current count. LoadItems sorts
                             // rows by this value, so entries appear in the order they were added.
-                            temptItem.SequenceNumber = listcomp2d.Count + 1;
-                            listcomp2d.Add(temptItem);
+                            tempItem.SequenceNumber = listcomp2d.Count + 1;
+                            listcomp2d.Add(tempItem);
                         }
 
                         
@@ -220,28 +220,28 @@ namespace DalbeLor
                     if (alreadyExist == null)
                     {
                         string[] dims = lstsizes[i].Split(':')[0].Split('x');
-                        string higth = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
+                        string height = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
                         string width = dims[1].Contains(".") ? dims[1].Trim().TrimEnd('0').TrimEnd('.') : dims[1];
                         string depth = dims[2].Contains(".") ? dims[2].Trim().TrimEnd('0').TrimEnd('.') : dims[2];
                         // Builds a 3D ItemString as
                         // "HxWxD:alignment:drawmode:position:description". LoadItems reads field 3
                         // as the 3D position and keeps the last field only when there are exactly
                         // five fields.
-                        var totalAssemble = higth + "x" + width + "x" + depth + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3] + ":" + lstsizes[i].Split(':')[4];
-                        var temptItem = new ComponentItem
+                        var totalAssemble = height + "x" + width + "x" + depth + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3] + ":" + lstsizes[i].Split(':')[4];
+                        var tempItem = new ComponentItem
                         {
-                            Dimension = higth + "x" + width + "x" + depth,
+                            Dimension = height + "x" + width + "x" + depth,
                             Alignment = lstsizes[i].Split(':')[1],
                             DrawMode = lstsizes[i].Split(':')[2],
                             Position = lstsizes[i].Split(':')[3],
                             Beskrivning = lstsizes[i].Split(':')[4],
                             ItemString = totalAssemble
                         };
-                        var exetingItem = listcomp3d.Where(item => item.ItemString.ToLower() == totalAssemble.ToLower()).FirstOrDefault();
-                        if (exetingItem == null)
+                        var existingItem = listcomp3d.Where(item => item.ItemString.ToLower() == totalAssemble.ToLower()).FirstOrDefault();
+                        if (existingItem == null)
                         {
-                            temptItem.SequenceNumber = listcomp3d.Count + 1;
-                            listcomp3d.Add(temptItem);
+                            tempItem.SequenceNumber = listcomp3d.Count + 1;
+                            listcomp3d.Add(tempItem);
                         }
                         
                     }
@@ -313,12 +313,12 @@ namespace DalbeLor
                 if (drawMode.ToLower() == "2d")
                 {
                     string[] dims = lstsizes[i].Split(':')[0].Split('x');
-                    string higth = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
+                    string height = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
                     string width = dims[1].Contains(".") ? dims[1].Trim().TrimEnd('0').TrimEnd('.') : dims[1];
-                    var totalAssemble = higth + "x" + width + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3];
-                    var temptItem = new ComponentItem
+                    var totalAssemble = height + "x" + width + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3];
+                    var tempItem = new ComponentItem
                     {
-                        Dimension = higth + "x" + width,
+                        Dimension = height + "x" + width,
                         Alignment = lstsizes[i].Split(':')[1],
                         DrawMode = lstsizes[i].Split(':')[2],
                         Beskrivning = lstsizes[i].Split(':')[3],
@@ -326,19 +326,19 @@ namespace DalbeLor
                     };
 
                     // Numbered from the current count, in the same way as AddItemsLv.
-                    temptItem.SequenceNumber = listcomp2d.Count + 1;
-                    listcomp2d.Add(temptItem);
+                    tempItem.SequenceNumber = listcomp2d.Count + 1;
+                    listcomp2d.Add(tempItem);
                 }
                 else
                 {
                     string[] dims = lstsizes[i].Split(':')[0].Split('x');
-                    string higth = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
+                    string height = dims[0].Contains(".") ? dims[0].Trim().TrimEnd('0').TrimEnd('.') : dims[0];
                     string width = dims[1].Contains(".") ? dims[1].Trim().TrimEnd('0').TrimEnd('.') : dims[1];
                     string depth = dims[2].Contains(".") ? dims[2].Trim().TrimEnd('0').TrimEnd('.') : dims[2];
-                    var totalAssemble = higth + "x" + width + "x" + depth + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3] + ":" + lstsizes[i].Split(':')[4];
-                    var temptItem = new ComponentItem
+                    var totalAssemble = height + "x" + width + "x" + depth + ":" + lstsizes[i].Split(':')[1] + ":" + lstsizes[i].Split(':')[2] + ":" + lstsizes[i].Split(':')[3] + ":" + lstsizes[i].Split(':')[4];
+                    var tempItem = new ComponentItem
                     {
-                        Dimension = higth + "x" + width + "x" + depth,
+                        Dimension = height + "x" + width + "x" + depth,
                         Alignment = lstsizes[i].Split(':')[1],
                         DrawMode = lstsizes[i].Split(':')[2],
                         Position = lstsizes[i].Split(':')[3],
@@ -346,8 +346,8 @@ namespace DalbeLor
                         ItemString = totalAssemble
                     };
 
-                    temptItem.SequenceNumber = listcomp3d.Count + 1;
-                    listcomp3d.Add(temptItem);
+                    tempItem.SequenceNumber = listcomp3d.Count + 1;
+                    listcomp3d.Add(tempItem);
                 }
 
 
@@ -422,27 +422,26 @@ namespace DalbeLor
             // the indexes stay valid.
             int count = list.Count;
             // Sorting makes a new list, so the order of the shared global list is not changed.
-            var lst = list.OrderBy(v => v.SequenceNumber).ToList();
-            list = lst;
+            list = list.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < count; i++)
             {
                 string size = list[i].ItemString.Split(':')[0];
                 string position = list[i].ItemString.Split(':')[1];
                 string drawMode = list[i].ItemString.Split(':')[2];
-                string postion3d = string.Empty;
-                string Adding = string.Empty;
+                string position3d = string.Empty;
+                string description = string.Empty;
                 Guid Id = list[i].Id;
                 // Field 2 of the ItemString is the draw mode. Any value containing "3D" is read
                 // with the extra position field.
                 if (drawMode.ToUpper().Contains("3D"))
                 {
                     drawMode = list[i].ItemString.Split(':')[2];
-                    postion3d = list[i].ItemString.Split(':')[3];
+                    position3d = list[i].ItemString.Split(':')[3];
                     // The description column is filled only when the 3D string has exactly five
                     // fields. With fewer fields it stays empty.
                     if (list[i].ItemString.Split(':').Length == 5)
                     {
-                        Adding = list[i].ItemString.Split(':').Last();
+                        description = list[i].ItemString.Split(':').Last();
                     }
 
 
@@ -452,7 +451,7 @@ namespace DalbeLor
                     // In 2D, the description is kept only when there are exactly four fields.
                     if (list[i].ItemString.Split(':').Length == 4)
                     {
-                        Adding = list[i].ItemString.Split(':').Last();
+                        description = list[i].ItemString.Split(':').Last();
                     }
                 }
                
@@ -464,7 +463,7 @@ namespace DalbeLor
                     {
                         // In 3D rows, column 2 shows "alignment-position", so the match has to use
                         // the same joined text.
-                        if (listSizes.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizes.Items[j].SubItems[2].Text.ToLower() == position.ToLower() + "-" + postion3d.ToLower() && listSizes.Items[j].SubItems[3].Text.ToLower() == Adding.ToLower())
+                        if (listSizes.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizes.Items[j].SubItems[2].Text.ToLower() == position.ToLower() + "-" + position3d.ToLower() && listSizes.Items[j].SubItems[3].Text.ToLower() == description.ToLower())
                         {
                             find = true;
                             break;
@@ -472,7 +471,7 @@ namespace DalbeLor
                     }
                     else
                     {
-                        if (listSizes.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizes.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizes.Items[j].SubItems[3].Text.ToLower() == Adding.ToLower())
+                        if (listSizes.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizes.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizes.Items[j].SubItems[3].Text.ToLower() == description.ToLower())
                         {
                             find = true;
                             break;
@@ -485,15 +484,15 @@ namespace DalbeLor
                 if (!find)
                 {
                     ListViewItem listView = null;
-                    if (string.IsNullOrEmpty(postion3d))
+                    if (string.IsNullOrEmpty(position3d))
                     {
                         // Column 0 is a running row number starting at 1. The columns that follow
                         // are size, position and description.
-                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, Adding), position, Adding });
+                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, description), position, description });
                     }
                     else
                     {
-                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + postion3d, Adding), position + "-" + postion3d, Adding });
+                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + position3d, description), position + "-" + position3d, description });
                     }
                     // The Tag holds the item's Id, which links the row back to its ComponentItem.
                     listView.Tag = Id;
@@ -502,13 +501,13 @@ namespace DalbeLor
                 else
                 {
                     ListViewItem listView = null;
-                    if (string.IsNullOrEmpty(postion3d))
+                    if (string.IsNullOrEmpty(position3d))
                     {
-                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, Adding), position, Adding });
+                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, description), position, description });
                     }
                     else
                     {
-                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + postion3d, Adding), position + "-" + postion3d, Adding });
+                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + position3d, description), position + "-" + position3d, description });
                     }
                     listView.Tag = Id;
                     listSizes.Items.Add(listView);
@@ -533,17 +532,16 @@ namespace DalbeLor
             }
             list = GblVal.listsizesbox3d;
             int count = list.Count;
-            var lst = list.OrderBy(v => v.SequenceNumber).ToList();
-            list = lst;
+            list = list.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < count; i++)
             {
                 string size = list[i].ItemString.Split(':')[0];
-                string Adding = string.Empty;
+                string description = string.Empty;
                 string position = list[i].ItemString.Split(':')[1];
 
                 // The last ':' field is always used as the description here, with no field-count
                 // check.
-                Adding = list[i].ItemString.Split(':').Last();
+                description = list[i].ItemString.Split(':').Last();
 
                 Guid Id = list[i].Id;
                 bool find = false;
@@ -551,7 +549,7 @@ namespace DalbeLor
                 {
                    
                         // Rows are matched on size, position and description, ignoring case.
-                        if (listSizesC3D.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[j].SubItems[3].Text.ToLower() == Adding.ToLower())
+                        if (listSizesC3D.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[j].SubItems[3].Text.ToLower() == description.ToLower())
                         {
                             find = true;
                             break;
@@ -563,7 +561,7 @@ namespace DalbeLor
                 {
                     ListViewItem listView = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, Adding), position, Adding });
+                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
                     listView.Tag = Id;
                     listSizesC3D.Items.Add(listView);
@@ -572,7 +570,7 @@ namespace DalbeLor
                 {
                     ListViewItem listView = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, Adding), position, Adding });
+                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
                     listView.Tag = Id;
                     listSizesC3D.Items.Add(listView);
@@ -596,22 +594,21 @@ namespace DalbeLor
             }
             list = GblVal.listsizesbox3df;
             int count = list.Count;
-            var lst = list.OrderBy(v => v.SequenceNumber).ToList();
-            list = lst;
+            list = list.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < count; i++)
             {
                 string size = list[i].ItemString.Split(':')[0];
-                string Adding = string.Empty;
+                string description = string.Empty;
                 string position = list[i].ItemString.Split(':')[1];
 
-                Adding = list[i].ItemString.Split(':').Last();
+                description = list[i].ItemString.Split(':').Last();
 
                 Guid Id = list[i].Id;
                 bool find = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
 
-                    if (listSizesC3D.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[j].SubItems[3].Text.ToLower() == Adding.ToLower())
+                    if (listSizesC3D.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[j].SubItems[3].Text.ToLower() == description.ToLower())
                     {
                         find = true;
                         break;
@@ -623,7 +620,7 @@ namespace DalbeLor
                 {
                     ListViewItem listView = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, Adding), position, Adding });
+                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
                     listView.Tag = Id;
                     listSizesC3D.Items.Add(listView);
@@ -632,7 +629,7 @@ namespace DalbeLor
                 {
                     ListViewItem listView = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, Adding), position, Adding });
+                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
                     listView.Tag = Id;
                     listSizesC3D.Items.Add(listView);
@@ -656,22 +653,21 @@ namespace DalbeLor
             }
             list = GblVal.listsizescyl3d;
             int count = list.Count;
-            var lst = list.OrderBy(v => v.SequenceNumber).ToList();
-            list = lst;
+            list = list.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < count; i++)
             {
                 string size = list[i].ItemString.Split(':')[0];
-                string Adding = string.Empty;
+                string description = string.Empty;
                 string position = list[i].ItemString.Split(':')[1];
 
-                Adding = list[i].ItemString.Split(':').Last();
+                description = list[i].ItemString.Split(':').Last();
 
                 Guid Id = list[i].Id;
                 bool find = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
 
-                    if (listSizesC3D.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[j].SubItems[3].Text.ToLower() == Adding.ToLower())
+                    if (listSizesC3D.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[j].SubItems[3].Text.ToLower() == description.ToLower())
                     {
                         find = true;
                         break;
@@ -683,7 +679,7 @@ namespace DalbeLor
                 {
                     ListViewItem listView = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, Adding), position, Adding });
+                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
                     listView.Tag = Id;
                     listSizesC3D.Items.Add(listView);
@@ -692,7 +688,7 @@ namespace DalbeLor
                 {
                     ListViewItem listView = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, Adding), position, Adding });
+                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
                     listView.Tag = Id;
                     listSizesC3D.Items.Add(listView);
@@ -716,22 +712,21 @@ namespace DalbeLor
             }
             list = GblVal.listsizescyl3df;
             int count = list.Count;
-            var lst = list.OrderBy(v => v.SequenceNumber).ToList();
-            list = lst;
+            list = list.OrderBy(v => v.SequenceNumber).ToList();
             for (int i = 0; i < count; i++)
             {
                 string size = list[i].ItemString.Split(':')[0];
-                string Adding = string.Empty;
+                string description = string.Empty;
                 string position = list[i].ItemString.Split(':')[1];
 
-                Adding = list[i].ItemString.Split(':').Last();
+                description = list[i].ItemString.Split(':').Last();
 
                 Guid Id = list[i].Id;
                 bool find = false;
                 for (int j = 0; j < listSizesC3D.Items.Count; j++)
                 {
 
-                    if (listSizesC3D.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[j].SubItems[3].Text.ToLower() == Adding.ToLower())
+                    if (listSizesC3D.Items[j].GetSubItemFirst().ToLower() == size.ToLower() && listSizesC3D.Items[j].SubItems[2].Text.ToLower() == position.ToLower() && listSizesC3D.Items[j].SubItems[3].Text.ToLower() == description.ToLower())
                     {
                         find = true;
                         break;
@@ -743,7 +738,7 @@ namespace DalbeLor
                 {
                     ListViewItem listView = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, Adding), position, Adding });
+                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
                     listView.Tag = Id;
                     listSizesC3D.Items.Add(listView);
@@ -752,7 +747,7 @@ namespace DalbeLor
                 {
                     ListViewItem listView = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, Adding), position, Adding });
+                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
                     listView.Tag = Id;
                     listSizesC3D.Items.Add(listView);
