@@ -94,24 +94,18 @@ namespace DalbeLor
                                 string key = listViewItem.GetSubItemFirst().ToLower() + ":" + listViewItem.SubItems[2].Text.ToLower() + ":2d:" + listViewItem.SubItems[3].Text.ToLower();
                                 ComponentItem componentItem = (from v in list
                                                                where v.Id == (Guid)listViewItem.Tag
-                                                               select v).FirstOrDefault<ComponentItem>();
+                                                               select v).FirstOrDefault();
                                 list.Remove(componentItem);
                             }
                             else if (this.radioButton3D.Checked)
                             {
                                 // 3D rows store "name-suffix" in column 2, so this split needs at
                                 // least one '-' in that column.
-                                string key2 = listViewItem.GetSubItemFirst().ToLower() + ":" + listViewItem.SubItems[2].Text.ToLower().Split(new char[] 
-                                {
-                                    '-'
-                                })[0] + ":3d:" + listViewItem.SubItems[2].Text.ToLower().Split(new char[]
-                                {
-                                    '-'
-                                })[1] + ":" + listViewItem.SubItems[3].Text.ToLower();
-                                ComponentItem componentItem2 = (from v in list2
+                                string key = listViewItem.GetSubItemFirst().ToLower() + ":" + listViewItem.SubItems[2].Text.ToLower().Split('-')[0] + ":3d:" + listViewItem.SubItems[2].Text.ToLower().Split('-')[1] + ":" + listViewItem.SubItems[3].Text.ToLower();
+                                ComponentItem componentItem = (from v in list2
                                                                 where v.Id == (Guid)listViewItem.Tag
-                                                                select v).FirstOrDefault<ComponentItem>();
-                                list2.Remove(componentItem2);
+                                                                select v).FirstOrDefault();
+                                list2.Remove(componentItem);
                             }
                         }
                         // The chosen list is written back to the matching GblVal field. The same
@@ -142,23 +136,23 @@ namespace DalbeLor
                 }
                 else
                 {
-                    iutility.Systeminstallningen systeminstallningen2 = new iutility.Systeminstallningen();
-                    DialogResult dialogResult2 = systeminstallningen2.ShowDialog();
-                    if (dialogResult2 == DialogResult.No)
+                    iutility.Systeminstallningen systeminstallningen = new iutility.Systeminstallningen();
+                    DialogResult dialogResult = systeminstallningen.ShowDialog();
+                    if (dialogResult == DialogResult.No)
                     {
-                        systeminstallningen2.Close();
+                        systeminstallningen.Close();
                     }
                     else
                     {
                         // Pipe sizes have only a 3D list, so there is no 2D/3D choice on this
                         // branch.
-                        foreach (ListViewItem listViewItem2 in this.listSizesC3DR.CheckedItems)
+                        foreach (ListViewItem listViewItem in this.listSizesC3DR.CheckedItems)
                         {
-                            string key3 = listViewItem2.GetSubItemFirst().ToLower() + ":" + listViewItem2.SubItems[2].Text.ToLower();
-                            ComponentItem componentItem3 = (from v in iutility.GblVal.listsizespipe3d
-                                                            where v.Id == (Guid)listViewItem2.Tag
-                                                            select v).FirstOrDefault<ComponentItem>();
-                            iutility.GblVal.listsizespipe3d.Remove(componentItem3);
+                            string key = listViewItem.GetSubItemFirst().ToLower() + ":" + listViewItem.SubItems[2].Text.ToLower();
+                            ComponentItem componentItem = (from v in iutility.GblVal.listsizespipe3d
+                                                            where v.Id == (Guid)listViewItem.Tag
+                                                            select v).FirstOrDefault();
+                            iutility.GblVal.listsizespipe3d.Remove(componentItem);
                         }
                         this.LoadItemsPipe();
                     }
@@ -186,57 +180,57 @@ namespace DalbeLor
                 }
                 // One confirmation dialog covers every component index, so it is shown before the
                 // branch on SelectedIndex.
-                iutility.Systeminstallningen systeminstallningen3 = new iutility.Systeminstallningen();
-                DialogResult dialogResult3 = systeminstallningen3.ShowDialog();
-                if (dialogResult3 == DialogResult.No)
+                iutility.Systeminstallningen systeminstallningen = new iutility.Systeminstallningen();
+                DialogResult dialogResult = systeminstallningen.ShowDialog();
+                if (dialogResult == DialogResult.No)
                 {
-                    systeminstallningen3.Close();
+                    systeminstallningen.Close();
                 }
                 else if (this.listComponents.SelectedIndex == 2)
                 {
-                    foreach (ListViewItem listViewItem3 in this.listSizesC3D.CheckedItems)
+                    foreach (ListViewItem listViewItem in this.listSizesC3D.CheckedItems)
                     {
-                        string key4 = listViewItem3.GetSubItemFirst().ToLower() + ":" + listViewItem3.SubItems[2].Text.ToLower() + ":" + listViewItem3.SubItems[3].Text.ToLower();
-                        ComponentItem componentItem4 = (from v in iutility.GblVal.listsizesbox3d
-                                                        where v.Id == (Guid)listViewItem3.Tag
-                                                        select v).FirstOrDefault<ComponentItem>();
-                        iutility.GblVal.listsizesbox3d.Remove(componentItem4);
+                        string key = listViewItem.GetSubItemFirst().ToLower() + ":" + listViewItem.SubItems[2].Text.ToLower() + ":" + listViewItem.SubItems[3].Text.ToLower();
+                        ComponentItem componentItem = (from v in iutility.GblVal.listsizesbox3d
+                                                        where v.Id == (Guid)listViewItem.Tag
+                                                        select v).FirstOrDefault();
+                        iutility.GblVal.listsizesbox3d.Remove(componentItem);
                     }
                     this.LoadItemsBox();
                 }
                 else if (this.listComponents.SelectedIndex == 3)
                 {
-                    foreach (ListViewItem listViewItem4 in this.listSizesC3D.CheckedItems)
+                    foreach (ListViewItem listViewItem in this.listSizesC3D.CheckedItems)
                     {
-                        string key5 = listViewItem4.GetSubItemFirst().ToLower() + ":" + listViewItem4.SubItems[2].Text.ToLower();
-                        ComponentItem componentItem5 = (from v in iutility.GblVal.listsizescyl3d
-                                                        where v.Id == (Guid)listViewItem4.Tag
-                                                        select v).FirstOrDefault<ComponentItem>();
-                        iutility.GblVal.listsizescyl3d.Remove(componentItem5);
+                        string key = listViewItem.GetSubItemFirst().ToLower() + ":" + listViewItem.SubItems[2].Text.ToLower();
+                        ComponentItem componentItem = (from v in iutility.GblVal.listsizescyl3d
+                                                        where v.Id == (Guid)listViewItem.Tag
+                                                        select v).FirstOrDefault();
+                        iutility.GblVal.listsizescyl3d.Remove(componentItem);
                     }
                     this.LoadItemsCyl();
                 }
                 else if (this.listComponents.SelectedIndex == 0)
                 {
-                    foreach (ListViewItem listViewItem5 in this.listSizesC3D.CheckedItems)
+                    foreach (ListViewItem listViewItem in this.listSizesC3D.CheckedItems)
                     {
-                        string key6 = listViewItem5.GetSubItemFirst().ToLower() + ":" + listViewItem5.SubItems[2].Text.ToLower() + ":" + listViewItem5.SubItems[3].Text.ToLower();
-                        ComponentItem componentItem6 = (from v in iutility.GblVal.listsizesbox3df
-                                                        where v.Id == (Guid)listViewItem5.Tag
-                                                        select v).FirstOrDefault<ComponentItem>();
-                        iutility.GblVal.listsizesbox3df.Remove(componentItem6);
+                        string key = listViewItem.GetSubItemFirst().ToLower() + ":" + listViewItem.SubItems[2].Text.ToLower() + ":" + listViewItem.SubItems[3].Text.ToLower();
+                        ComponentItem componentItem = (from v in iutility.GblVal.listsizesbox3df
+                                                        where v.Id == (Guid)listViewItem.Tag
+                                                        select v).FirstOrDefault();
+                        iutility.GblVal.listsizesbox3df.Remove(componentItem);
                     }
                     this.LoadItemsBoxf();
                 }
                 else if (this.listComponents.SelectedIndex == 1)
                 {
-                    foreach (ListViewItem listViewItem6 in this.listSizesC3D.CheckedItems)
+                    foreach (ListViewItem listViewItem in this.listSizesC3D.CheckedItems)
                     {
-                        string key7 = listViewItem6.GetSubItemFirst().ToLower() + ":" + listViewItem6.SubItems[2].Text.ToLower() + ":" + listViewItem6.SubItems[3].Text.ToLower();
-                        ComponentItem componentItem7 = (from v in iutility.GblVal.listsizescyl3df
-                                                        where v.Id == (Guid)listViewItem6.Tag
-                                                        select v).FirstOrDefault<ComponentItem>();
-                        iutility.GblVal.listsizescyl3df.Remove(componentItem7);
+                        string key = listViewItem.GetSubItemFirst().ToLower() + ":" + listViewItem.SubItems[2].Text.ToLower() + ":" + listViewItem.SubItems[3].Text.ToLower();
+                        ComponentItem componentItem = (from v in iutility.GblVal.listsizescyl3df
+                                                        where v.Id == (Guid)listViewItem.Tag
+                                                        select v).FirstOrDefault();
+                        iutility.GblVal.listsizescyl3df.Remove(componentItem);
                     }
                     this.LoadItemsCylf();
                 }
@@ -276,51 +270,45 @@ namespace DalbeLor
                 // The first column holds the size as parts joined by 'x'. For example,
                 // "300x60x100" gives width 300 and height 60, and in 3D a third value of 100. 2D
                 // needs at least two parts and 3D needs three, or the indexing below throws.
-                string[] array = this.listSizes.SelectedItems[0].GetSubItemFirst().Split(new char[]
-                {
-                    'x'
-                });
-                string text = this.listSizes.SelectedItems[0].SubItems[2].Text;
-                string text2 = this.listSizes.SelectedItems[0].SubItems[3].Text;
-                string text3 = (this.radioButton2D.Checked ? "2D" : "3D");
-                string text4 = string.Empty;
-                if (text3 == "3D")
+                string[] sizes = this.listSizes.SelectedItems[0].GetSubItemFirst().Split('x');
+                string position = this.listSizes.SelectedItems[0].SubItems[2].Text;
+                string description = this.listSizes.SelectedItems[0].SubItems[3].Text;
+                string drawMode = (this.radioButton2D.Checked ? "2D" : "3D");
+                string position3d = string.Empty;
+                if (drawMode == "3D")
                 {
                     // In 3D, column 2 reads "type-variant". The part after the first '-' becomes a
                     // separate quoted argument, and the part before it names the function.
-                    text4 = this.listSizes.SelectedItems[0].SubItems[2].Text.Split(new char[]
-                    {
-                        '-'
-                    })[1];
+                    position3d = this.listSizes.SelectedItems[0].SubItems[2].Text.Split('-')[1];
                 }
-                string arg = array[0];
-                string arg2 = array[1];
-                string empty = string.Empty;
-                string empty2 = string.Empty;
+                string width = sizes[0];
+                string scale = sizes[1];
+                string thickness = string.Empty;
+                string position3dArgument = string.Empty;
                 // 2D sends 0 and the bare Lisp symbol nil in the last two numeric slots, so the
                 // Lisp function receives the same number of arguments in both modes.
                 if (this.radioButton3D.Checked)
                 {
-                    empty = array[2];
+                    thickness = sizes[2];
                     // The variant goes in quotes so that Lisp reads it as a string, while the size
                     // parts are sent unquoted as numbers.
-                    empty2 = "\"" + EscapeLisp(text4) + "\"";
+                    position3dArgument = "\"" + EscapeLisp(position3d) + "\"";
                 }
                 else
                 {
-                    empty = "0";
-                    empty2 = "nil";
+                    thickness = "0";
+                    position3dArgument = "nil";
                 }
                 // The function name uses ASCII "Ranna" even though the palette type is spelled
                 // "ränna".
-                string text5 = string.Empty;
+                string paletteName = string.Empty;
                 if (this.PaletteType.ToLower() == "stege")
                 {
-                    text5 = "Stege";
+                    paletteName = "Stege";
                 }
                 else if (this.PaletteType.ToLower() == "ränna")
                 {
-                    text5 = "Ranna";
+                    paletteName = "Ranna";
                 }
                 // Size parts go into the command text unquoted and unescaped. They must be plain
                 // numbers, or the Lisp expression will not parse as intended.
@@ -335,21 +323,21 @@ namespace DalbeLor
                     Application.DocumentManager.MdiActiveDocument.SendStringToExecute(string.Concat(new string[]
                     {
                         "(c:EL_",
-                        text5,
+                        paletteName,
                         "_",
-                        text.ToLower().Replace("höger", "Hoger").Replace("vänster", "Vanster"),
+                        position.ToLower().Replace("höger", "Hoger").Replace("vänster", "Vanster"),
                         "_arg \"",
-                        text3,
+                        drawMode,
                         "\" ",
-                        arg,
+                        width,
                         " ",
-                        arg2,
+                        scale,
                         " ",
-                        empty,
+                        thickness,
                         " ",
-                        empty2,
+                        position3dArgument,
                         " \"",
-                        EscapeLisp(text2),
+                        EscapeLisp(description),
                         "\") "
                     }), true, false, false);
                 }
@@ -360,24 +348,21 @@ namespace DalbeLor
                     Application.DocumentManager.MdiActiveDocument.SendStringToExecute(string.Concat(new string[]
                     {
                         "(c:EL_",
-                        text5,
+                        paletteName,
                         "_",
-                        text.Split(new char[]
-                        {
-                            '-'
-                        })[0].ToLower().Replace("höger", "Hoger").Replace("vänster", "Vanster"),
+                        position.Split('-')[0].ToLower().Replace("höger", "Hoger").Replace("vänster", "Vanster"),
                         "_arg \"",
-                        text3,
+                        drawMode,
                         "\" ",
-                        arg,
+                        width,
                         " ",
-                        arg2,
+                        scale,
                         " ",
-                        empty,
+                        thickness,
                         " ",
-                        empty2,
+                        position3dArgument,
                         " \"",
-                        EscapeLisp(text2),
+                        EscapeLisp(description),
                         "\") "
                     }), true, false, false);
                 }
@@ -391,14 +376,14 @@ namespace DalbeLor
                 }
                 // The pipe size in the first column is sent without quotes, so it must be a
                 // numeric literal. Column 2 is escaped and quoted as a string.
-                string text7 = this.listSizesC3DR.SelectedItems[0].SubItems[2].Text;
-                string text8 = this.listSizesC3DR.SelectedItems[0].GetSubItemFirst();
+                string description = this.listSizesC3DR.SelectedItems[0].SubItems[2].Text;
+                string size = this.listSizesC3DR.SelectedItems[0].GetSubItemFirst();
                 Application.DocumentManager.MdiActiveDocument.SendStringToExecute(string.Concat(new string[]
                 {
                     "(c:c3dpipearg  ",
-                    text8,
+                    size,
                     " \"",
-                    EscapeLisp(text7),
+                    EscapeLisp(description),
                     "\") "
                 }), true, false, false);
             }
@@ -418,27 +403,24 @@ namespace DalbeLor
                         return;
                     }
                     // A box size needs three 'x'-separated parts, for example "100x200x50".
-                    string[] array2 = this.listSizesC3D.SelectedItems[0].GetSubItemFirst().Split(new char[]
-                    {
-                        'x'
-                    });
-                    string text9 = this.listSizesC3D.SelectedItems[0].SubItems[2].Text;
-                    string text10 = this.listSizesC3D.SelectedItems[0].SubItems[3].Text;
-                    string arg3 = array2[0];
-                    string arg4 = array2[1];
-                    string arg5 = array2[2];
+                    string[] sizes = this.listSizesC3D.SelectedItems[0].GetSubItemFirst().Split('x');
+                    string position = this.listSizesC3D.SelectedItems[0].SubItems[2].Text;
+                    string description = this.listSizesC3D.SelectedItems[0].SubItems[3].Text;
+                    string length = sizes[0];
+                    string width = sizes[1];
+                    string height = sizes[2];
                     Application.DocumentManager.MdiActiveDocument.SendStringToExecute(string.Concat(new string[]
                     {
                         "(c:c3dboxarg  ",
-                        arg3,
+                        length,
                         " ",
-                        arg4,
+                        width,
                         " ",
-                        arg5,
+                        height,
                         " \"",
-                        EscapeLisp(text9),
+                        EscapeLisp(position),
                         "\" \"",
-                        EscapeLisp(text10),
+                        EscapeLisp(description),
                         "\") "
                     }), true, false, false);
                     return;
@@ -456,24 +438,21 @@ namespace DalbeLor
                     }
                     // A cylinder size needs two 'x'-separated parts, for example "50x200" gives 50
                     // and 200. Any further parts are ignored.
-                    string[] array3 = this.listSizesC3D.SelectedItems[0].GetSubItemFirst().Split(new char[]
-                    {
-                        'x'
-                    });
-                    string text11 = this.listSizesC3D.SelectedItems[0].SubItems[2].Text;
-                    string text12 = this.listSizesC3D.SelectedItems[0].SubItems[3].Text;
-                    string arg6 = array3[0];
-                    string arg7 = array3[1];
+                    string[] sizes = this.listSizesC3D.SelectedItems[0].GetSubItemFirst().Split('x');
+                    string position = this.listSizesC3D.SelectedItems[0].SubItems[2].Text;
+                    string description = this.listSizesC3D.SelectedItems[0].SubItems[3].Text;
+                    string diameter = sizes[0];
+                    string height = sizes[1];
                     Application.DocumentManager.MdiActiveDocument.SendStringToExecute(string.Concat(new string[]
                     {
                         "(c:c3dcylinderarg  ",
-                        arg6,
+                        diameter,
                         " ",
-                        arg7,
+                        height,
                         " \"",
-                        EscapeLisp(text11),
+                        EscapeLisp(position),
                         "\" \"",
-                        EscapeLisp(text12),
+                        EscapeLisp(description),
                         "\") "
                     }), true, false, false);
                     return;
@@ -491,27 +470,24 @@ namespace DalbeLor
                     }
                     // This is the same three-part box layout as index 2, sent to the 'f' variant
                     // of the command.
-                    string[] array4 = this.listSizesC3D.SelectedItems[0].GetSubItemFirst().Split(new char[]
-                    {
-                        'x'
-                    });
-                    string text13 = this.listSizesC3D.SelectedItems[0].SubItems[2].Text;
-                    string text14 = this.listSizesC3D.SelectedItems[0].SubItems[3].Text;
-                    string arg8 = array4[0];
-                    string arg9 = array4[1];
-                    string arg10 = array4[2];
+                    string[] sizes = this.listSizesC3D.SelectedItems[0].GetSubItemFirst().Split('x');
+                    string position = this.listSizesC3D.SelectedItems[0].SubItems[2].Text;
+                    string description = this.listSizesC3D.SelectedItems[0].SubItems[3].Text;
+                    string length = sizes[0];
+                    string width = sizes[1];
+                    string height = sizes[2];
                     Application.DocumentManager.MdiActiveDocument.SendStringToExecute(string.Concat(new string[]
                     {
                         "(c:c3dboxargf  ",
-                        arg8,
+                        length,
                         " ",
-                        arg9,
+                        width,
                         " ",
-                        arg10,
+                        height,
                         " \"",
-                        EscapeLisp(text13),
+                        EscapeLisp(position),
                         "\" \"",
-                        EscapeLisp(text14),
+                        EscapeLisp(description),
                         "\") "
                     }), true, false, false);
                     return;
@@ -529,24 +505,21 @@ namespace DalbeLor
                     }
                     // This is the same two-part cylinder layout as index 3, sent to the 'f'
                     // variant of the command.
-                    string[] array5 = this.listSizesC3D.SelectedItems[0].GetSubItemFirst().Split(new char[]
-                    {
-                        'x'
-                    });
-                    string text15 = this.listSizesC3D.SelectedItems[0].SubItems[2].Text;
-                    string text16 = this.listSizesC3D.SelectedItems[0].SubItems[3].Text;
-                    string arg11 = array5[0];
-                    string arg12 = array5[1];
+                    string[] sizes = this.listSizesC3D.SelectedItems[0].GetSubItemFirst().Split('x');
+                    string position = this.listSizesC3D.SelectedItems[0].SubItems[2].Text;
+                    string description = this.listSizesC3D.SelectedItems[0].SubItems[3].Text;
+                    string diameter = sizes[0];
+                    string height = sizes[1];
                     Application.DocumentManager.MdiActiveDocument.SendStringToExecute(string.Concat(new string[]
                     {
                         "(c:c3dcylinderargf  ",
-                        arg11,
+                        diameter,
                         " ",
-                        arg12,
+                        height,
                         " \"",
-                        EscapeLisp(text15),
+                        EscapeLisp(position),
                         "\" \"",
-                        EscapeLisp(text16),
+                        EscapeLisp(description),
                         "\") "
                     }), true, false, false);
                 }
