@@ -14,7 +14,7 @@ namespace DalbeLor
             // Two escape characters cancel any command still running in the active drawing before
             // the dialog opens. The flags activate the document, leave inactive documents alone
             // and keep the input off the command line.
-            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute(((char)27).ToString() + ((char)27).ToString(), true, false, false);
+            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute("\u001B\u001B", true, false, false);
 
             // PaletteType is compared lower-cased, so any casing of the Swedish names selects the
             // same branch. A value matching none of them falls through to the component branch
@@ -378,7 +378,7 @@ namespace DalbeLor
         {
             // This cancels any running command first, so the queued expression starts at a clean
             // command prompt.
-            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute(((char)27).ToString() + ((char)27).ToString(), true, false, false);
+            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute("\u001B\u001B", true, false, false);
 
             if (PaletteType.ToLower() == "stege" || PaletteType.ToLower() == "ränna")
             {

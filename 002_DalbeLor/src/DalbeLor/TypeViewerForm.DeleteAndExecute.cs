@@ -41,7 +41,7 @@ namespace DalbeLor
             // Two escape characters cancel any command still running in the active document, so no
             // prompt is waiting when this handler acts. The call passes activate true,
             // wrapUpInactiveDoc false and echo false.
-            Application.DocumentManager.MdiActiveDocument.SendStringToExecute('\u001B'.ToString() + '\u001B'.ToString(), true, false, false);
+            Application.DocumentManager.MdiActiveDocument.SendStringToExecute("\u001B\u001B", true, false, false);
             // PaletteType is compared in lower case, so "Stege" and "stege" select the same
             // branch.
             if (this.PaletteType.ToLower() == "stege" || this.PaletteType.ToLower() == "ränna")
@@ -242,7 +242,7 @@ namespace DalbeLor
         /// </summary>
         private void executeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Application.DocumentManager.MdiActiveDocument.SendStringToExecute('\u001B'.ToString() + '\u001B'.ToString(), true, false, false);
+            Application.DocumentManager.MdiActiveDocument.SendStringToExecute("\u001B\u001B", true, false, false);
             if (sender == null)
             {
                 return;
@@ -255,7 +255,7 @@ namespace DalbeLor
         /// </summary>
         private void execute()
         {
-            Application.DocumentManager.MdiActiveDocument.SendStringToExecute('\u001B'.ToString() + '\u001B'.ToString(), true, false, false);
+            Application.DocumentManager.MdiActiveDocument.SendStringToExecute("\u001B\u001B", true, false, false);
             if (this.PaletteType.ToLower() == "stege" || this.PaletteType.ToLower() == "ränna")
             {
                 if (this.listSizes.SelectedItems.Count == 0)

@@ -26,7 +26,7 @@ namespace DalbeLor
         {            
             // Two escape characters are sent to the active document first so that any drawing
             // command still running is cancelled before the modal dialogs open.
-            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute(Char.ConvertFromUtf32(27) + Char.ConvertFromUtf32(27), true, false, false);
+            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute("\u001B\u001B", true, false, false);
             export();
         }
 
@@ -270,7 +270,7 @@ namespace DalbeLor
         {            
             // Two escape characters cancel any running drawing command in the active document
             // before the file dialog opens.
-            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute(Char.ConvertFromUtf32(27) + Char.ConvertFromUtf32(27), true, false, false);
+            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute("\u001B\u001B", true, false, false);
             importall();
         }
 

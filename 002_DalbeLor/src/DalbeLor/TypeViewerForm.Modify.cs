@@ -27,8 +27,7 @@ namespace DalbeLor
             // Two Escape characters are sent to the active document first, to cancel any command
             // still running in AutoCAD before the modal dialog opens. The call is queued, so it
             // runs after this handler returns.
-            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute(
-                Convert.ToChar(27).ToString() + Convert.ToChar(27).ToString(), true, false, false);
+            Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.SendStringToExecute("\u001B\u001B", true, false, false);
             // The palette type is compared in lower case. "ränna" and "stege" share one dialog and
             // one code path, "rör" has its own, and every other type goes to the component
             // branches chosen by listComponents.
