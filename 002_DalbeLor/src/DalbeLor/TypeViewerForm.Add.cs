@@ -75,32 +75,32 @@ namespace DalbeLor
                         string scale = f.txtLadderScale.Text;
                         string thick = f.txtLadderThickness.Text;
                         string description = f.txtLadderUserText.Text;
-                        string bstr = string.Empty;
-                        string dimstr = string.Empty;
-                        string dim3dstr = string.Empty;
+                        string position = string.Empty;
+                        string drawMode = string.Empty;
+                        string entry = string.Empty;
 
                         // The dialog's own radio button decides the format, not the panel's. The
                         // user may have switched modes inside the dialog.
                         if (f.radioButton2D.Checked)
                         {
-                            dimstr = "2D";
-                            bstr = f.cmbJustification.Text;
+                            drawMode = "2D";
+                            position = f.cmbJustification.Text;
                             // 2D entries are colon separated as size:position:2D. For example,
                             // width "300.0", scale "100" and position "C" give "300x100:C:2D".
-                            dim3dstr = TrimDecimals(width) + "x" + TrimDecimals(scale) + ":" + bstr + ":" + dimstr;
+                            entry = TrimDecimals(width) + "x" + TrimDecimals(scale) + ":" + position + ":" + drawMode;
                         }
                         else
                         {
-                            dimstr = "3D";
-                            bstr = f.cmbJustification.Text;
-                            string b3dstr = f.cmbJustification3d.Text;
+                            drawMode = "3D";
+                            position = f.cmbJustification.Text;
+                            string position3d = f.cmbJustification3d.Text;
                             // 3D entries add thickness to the size and the 3D position last. For
                             // example, "300x100x60:C:3D:Top". The description is appended after a
                             // final colon. A colon typed into any field adds an extra field to the
                             // string.
-                            dim3dstr = TrimDecimals(width) + "x" + TrimDecimals(scale) + "x" + TrimDecimals(thick) + ":" + bstr + ":" + dimstr + ":" + b3dstr;
+                            entry = TrimDecimals(width) + "x" + TrimDecimals(scale) + "x" + TrimDecimals(thick) + ":" + position + ":" + drawMode + ":" + position3d;
                         }
-                        AddItemsLv(new List<string> { dim3dstr + ":" + description });
+                        AddItemsLv(new List<string> { entry + ":" + description });
                     }
                     else if (result == DialogResult.Retry)
                     {
@@ -108,24 +108,24 @@ namespace DalbeLor
                         string scale = f.txtLadderScale.Text;
                         string thick = f.txtLadderThickness.Text;
                         string description = f.txtLadderUserText.Text;
-                        string bstr = string.Empty;
-                        string dimstr = string.Empty;
-                        string dim3dstr = string.Empty;
+                        string position = string.Empty;
+                        string drawMode = string.Empty;
+                        string entry = string.Empty;
 
                         if (f.radioButton2D.Checked)
                         {
-                            dimstr = "2D";
-                            bstr = f.cmbJustification.Text;
-                            dim3dstr = TrimDecimals(width) + "x" + TrimDecimals(scale) + ":" + bstr + ":" + dimstr;
+                            drawMode = "2D";
+                            position = f.cmbJustification.Text;
+                            entry = TrimDecimals(width) + "x" + TrimDecimals(scale) + ":" + position + ":" + drawMode;
                         }
                         else
                         {
-                            dimstr = "3D";
-                            bstr = f.cmbJustification.Text;
-                            string b3dstr = f.cmbJustification3d.Text;
-                            dim3dstr = TrimDecimals(width) + "x" + TrimDecimals(scale) + "x" + TrimDecimals(thick) + ":" + bstr + ":" + dimstr + ":" + b3dstr;
+                            drawMode = "3D";
+                            position = f.cmbJustification.Text;
+                            string position3d = f.cmbJustification3d.Text;
+                            entry = TrimDecimals(width) + "x" + TrimDecimals(scale) + "x" + TrimDecimals(thick) + ":" + position + ":" + drawMode + ":" + position3d;
                         }
-                        AddItemsLvMod(new List<string> { dim3dstr + ":" + description });
+                        AddItemsLvMod(new List<string> { entry + ":" + description });
                     }
                 }
             } 
@@ -164,7 +164,7 @@ namespace DalbeLor
                 string boxDescription;
                 string justification;
                 string dim;
-                List<string> parts1;
+                List<string> entries;
 
                 // listComponents selects the component kind. Index 0 and 1 use the dialogs and add
                 // methods ending in "f". Index 2 and 3 use the plain ones. Boxes are at 0 and 2,
@@ -194,15 +194,14 @@ namespace DalbeLor
                             boxHeight = f.txtBoxHeight.Text;
                             boxDescription = f.txtBoxDescription.Text;
                             justification = f.cmbJustification3d.Text;
-                            dim = string.Empty;
 
                             // Box entries are length x width x height:position:description. For
                             // example, "1200.50", "400" and "300" give "1200.5x400x300".
                             dim = TrimDecimals(boxLength) + "x" + TrimDecimals(boxWidth) + "x" + TrimDecimals(boxHeight);
 
-                            parts1 = new List<string>();
-                            parts1.Add(dim + ":" + justification + ":" + boxDescription);
-                            AddItemsLvBox(parts1);
+                            entries = new List<string>();
+                            entries.Add(dim + ":" + justification + ":" + boxDescription);
+                            AddItemsLvBox(entries);
                         }
                         else if (result == DialogResult.Retry)
                         {
@@ -211,13 +210,12 @@ namespace DalbeLor
                             boxHeight = f.txtBoxHeight.Text;
                             boxDescription = f.txtBoxDescription.Text;
                             justification = f.cmbJustification3d.Text;
-                            dim = string.Empty;
 
                             dim = TrimDecimals(boxLength) + "x" + TrimDecimals(boxWidth) + "x" + TrimDecimals(boxHeight);
 
-                            parts1 = new List<string>();
-                            parts1.Add(dim + ":" + justification + ":" + boxDescription);
-                            AddItemsLvBoxMod(parts1);
+                            entries = new List<string>();
+                            entries.Add(dim + ":" + justification + ":" + boxDescription);
+                            AddItemsLvBoxMod(entries);
                         }
                     }
                 }
@@ -245,15 +243,14 @@ namespace DalbeLor
                             cylHeight = f.txtCylHeight.Text;
                             cylDescription = f.txtCylDescription.Text;
                             justification = f.cmbJustification3d.Text;
-                            dim = string.Empty;
 
                             // Cylinder entries use only radius and height, for example
                             // "150x2000:position:description".
                             dim = TrimDecimals(cylRadius) + "x" + TrimDecimals(cylHeight);
 
-                            parts1 = new List<string>();
-                            parts1.Add(dim + ":" + justification + ":" + cylDescription);
-                            AddItemsLvCyl(parts1);
+                            entries = new List<string>();
+                            entries.Add(dim + ":" + justification + ":" + cylDescription);
+                            AddItemsLvCyl(entries);
                         }
                         else if (result == DialogResult.Retry)
                         {
@@ -261,13 +258,12 @@ namespace DalbeLor
                             cylHeight = f.txtCylHeight.Text;
                             cylDescription = f.txtCylDescription.Text;
                             justification = f.cmbJustification3d.Text;
-                            dim = string.Empty;
 
                             dim = TrimDecimals(cylRadius) + "x" + TrimDecimals(cylHeight);
 
-                            parts1 = new List<string>();
-                            parts1.Add(dim + ":" + justification + ":" + cylDescription);
-                            AddItemsLvCylMod(parts1);
+                            entries = new List<string>();
+                            entries.Add(dim + ":" + justification + ":" + cylDescription);
+                            AddItemsLvCylMod(entries);
                         }
                     }
                 }
@@ -294,13 +290,12 @@ namespace DalbeLor
                             boxHeight = f.txtBoxHeight.Text;
                             boxDescription = f.txtBoxDescription.Text;
                             justification = f.cmbJustification3d.Text;
-                            dim = string.Empty;
 
                             dim = TrimDecimals(boxLength) + "x" + TrimDecimals(boxWidth) + "x" + TrimDecimals(boxHeight);
 
-                            parts1 = new List<string>();
-                            parts1.Add(dim + ":" + justification + ":" + boxDescription);
-                            AddItemsLvBoxf(parts1);
+                            entries = new List<string>();
+                            entries.Add(dim + ":" + justification + ":" + boxDescription);
+                            AddItemsLvBoxf(entries);
                         }
                         else if (result == DialogResult.Retry)
                         {
@@ -309,13 +304,12 @@ namespace DalbeLor
                             boxHeight = f.txtBoxHeight.Text;
                             boxDescription = f.txtBoxDescription.Text;
                             justification = f.cmbJustification3d.Text;
-                            dim = string.Empty;
 
                             dim = TrimDecimals(boxLength) + "x" + TrimDecimals(boxWidth) + "x" + TrimDecimals(boxHeight);
 
-                            parts1 = new List<string>();
-                            parts1.Add(dim + ":" + justification + ":" + boxDescription);
-                            AddItemsLvBoxModf(parts1);
+                            entries = new List<string>();
+                            entries.Add(dim + ":" + justification + ":" + boxDescription);
+                            AddItemsLvBoxModf(entries);
                         }
                     }
                 }
@@ -343,13 +337,12 @@ namespace DalbeLor
                             cylHeight = f.txtCylHeight.Text;
                             cylDescription = f.txtCylDescription.Text;
                             justification = f.cmbJustification3d.Text;
-                            dim = string.Empty;
 
                             dim = TrimDecimals(cylRadius) + "x" + TrimDecimals(cylHeight);
 
-                            parts1 = new List<string>();
-                            parts1.Add(dim + ":" + justification + ":" + cylDescription);
-                            AddItemsLvCylf(parts1);
+                            entries = new List<string>();
+                            entries.Add(dim + ":" + justification + ":" + cylDescription);
+                            AddItemsLvCylf(entries);
                         }
                         else if (result == DialogResult.Retry)
                         {
@@ -357,13 +350,12 @@ namespace DalbeLor
                             cylHeight = f.txtCylHeight.Text;
                             cylDescription = f.txtCylDescription.Text;
                             justification = f.cmbJustification3d.Text;
-                            dim = string.Empty;
 
                             dim = TrimDecimals(cylRadius) + "x" + TrimDecimals(cylHeight);
 
-                            parts1 = new List<string>();
-                            parts1.Add(dim + ":" + justification + ":" + cylDescription);
-                            AddItemsLvCylModf(parts1);
+                            entries = new List<string>();
+                            entries.Add(dim + ":" + justification + ":" + cylDescription);
+                            AddItemsLvCylModf(entries);
                         }
                     }
                 }
