@@ -9,10 +9,8 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using System.Resources;
 using System.Linq;
-using static IxdeRoELCsBrxMgd.frmAdd;
 using IxdeRoELCsBrxMgd;
 using iutility;
-using min = global::IxdeRoELCsBrxMgd;
 using System.Windows.Controls;
 using Autodesk.AutoCAD.Windows;
 using System.Windows.Media.Media3D;
@@ -39,7 +37,7 @@ namespace DalbeLor
                 }
                 else
                 {
-                    using (min.frmAddManual fm = new min.frmAddManual())
+                    using (frmAddManual fm = new frmAddManual())
                     {
                         if (PaletteType.ToLower() == "stege")
                         {
@@ -241,7 +239,7 @@ namespace DalbeLor
                 {
                     // A pipe has a single dimension in column 1 and its description in column 2,
                     // with no justification column.
-                    using (min.frmAddPipe fp = new min.frmAddPipe())
+                    using (frmAddPipe fp = new frmAddPipe())
                     {
                         var item = listSizesC3DR.SelectedItems[0];
                         fp.txtCylRadius.Text = item.GetSubItemFirst();
@@ -252,10 +250,9 @@ namespace DalbeLor
                         {
                             var itemlength = fp.txtCylRadius.Text;
                             var itemdesc = fp.txtCylDescription.Text;
-                            var itemmode = string.Empty;
                             // Only the radius goes through the trailing-zero trim. For example,
                             // "50.00" is stored as "50".
-                            itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength);
+                            var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength);
                             var itemstring2Chk = item.GetSubItemFirst().ToLower()  + ":" + item.SubItems[2].Text.ToLower();
                             // Pipe entries are matched by the Guid in the row's Tag, the same as
                             // ladders and trays.
@@ -264,8 +261,8 @@ namespace DalbeLor
                                         .Where(v => v.Id == (Guid)item.Tag)
                                         .FirstOrDefault();
                             // The pipe record is "dimension:description".
-                            GblVal.listsizespipe3d[sitem.index].ItemString = itemmode + ":"  + itemdesc;
-                            GblVal.listsizespipe3d[sitem.index].Dimension = itemmode;
+                            GblVal.listsizespipe3d[sitem.index].ItemString = itemdimension + ":"  + itemdesc;
+                            GblVal.listsizespipe3d[sitem.index].Dimension = itemdimension;
                             GblVal.listsizespipe3d[sitem.index].Beskrivning = itemdesc;
 
                             LoadItemsPipe();
@@ -273,9 +270,8 @@ namespace DalbeLor
                         else if (result == DialogResult.Retry)
                         {
                             var itemlength = fp.txtCylRadius.Text;
-                            var itemjustf = fp.txtCylDescription.Text;
-                            var itemmode = string.Empty;
-                            itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength);
+                            var itemdesc = fp.txtCylDescription.Text;
+                            var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength);
                             var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower();
                             var sitem = GblVal.listsizespipe3d
                                         .Select((v, index) => new { v, index })
@@ -283,7 +279,7 @@ namespace DalbeLor
                                         .FirstOrDefault();
                             // Retry adds the edited pipe as a new entry through AddItemsLvPipeMod
                             // and leaves the stored pipe list untouched here.
-                            AddItemsLvPipeMod(new List<string>() { itemmode + ":" + itemjustf });
+                            AddItemsLvPipeMod(new List<string>() { itemdimension + ":" + itemdesc });
                         }
                     }
                 }
@@ -305,7 +301,7 @@ namespace DalbeLor
                     }
                     else
                     {
-                        using (min.frmAdd3DComponent fm = new min.frmAdd3DComponent())
+                        using (frmAdd3DComponent fm = new frmAdd3DComponent())
                         {
                             var item = listSizesC3D.SelectedItems[0];
                             // A box row's first column holds "length x width x height". All three
@@ -323,11 +319,10 @@ namespace DalbeLor
                                 var itemheight = fm.txtBoxHeight.Text;
                                 var itemdesc = fm.txtBoxDescription.Text;
                                 var itemjustf = fm.cmbJustification3d.Text;
-                                var itemmode = string.Empty;
                                 // Each box dimension is trimmed on its own and the parts are
                                 // rejoined with 'x'. For example, "1200.0", "600.50" and "400"
                                 // give "1200x600.5x400".
-                                itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
+                                var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
                                 var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text + ":" + item.SubItems[3].Text.ToLower();
                                 // The box is matched by Id in Tag. The text key built just above
                                 // plays no part in the lookup.
@@ -338,8 +333,8 @@ namespace DalbeLor
                                 // Component records are "dimensions:position:description".
                                 // Dimension and Position are kept as separate copies of the first
                                 // two fields.
-                                GblVal.listsizesbox3d[sitem.index].ItemString = itemmode + ":" + itemjustf + ":" + itemdesc;
-                                GblVal.listsizesbox3d[sitem.index].Dimension = itemmode;
+                                GblVal.listsizesbox3d[sitem.index].ItemString = itemdimension + ":" + itemjustf + ":" + itemdesc;
+                                GblVal.listsizesbox3d[sitem.index].Dimension = itemdimension;
                                 GblVal.listsizesbox3d[sitem.index].Position = itemjustf;
                                 GblVal.listsizesbox3d[sitem.index].Beskrivning = itemdesc;
 
@@ -352,8 +347,7 @@ namespace DalbeLor
                                 var itemheight = fm.txtBoxHeight.Text;
                                 var itemdesc = fm.txtBoxDescription.Text;
                                 var itemjustf = fm.cmbJustification3d.Text;
-                                var itemmode = string.Empty;
-                                itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
+                                var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
                                 var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text + ":" + item.SubItems[3].Text.ToLower();
                                 var sitem = GblVal.listsizesbox3d
                                             .Select((v, index) => new { v, index })
@@ -361,7 +355,7 @@ namespace DalbeLor
                                             .FirstOrDefault();
                                 // Retry adds a new box entry built in the same format as the OK
                                 // path.
-                                AddItemsLvBoxMod(new List<string>() { itemmode + ":" + itemjustf + ":" + itemdesc });
+                                AddItemsLvBoxMod(new List<string>() { itemdimension + ":" + itemjustf + ":" + itemdesc });
                             }
                         }
                     }
@@ -377,7 +371,7 @@ namespace DalbeLor
                     }
                     else
                     {
-                        using (min.frmAddCylComponent fm = new min.frmAddCylComponent())
+                        using (frmAddCylComponent fm = new frmAddCylComponent())
                         {
                             var item = listSizesC3D.SelectedItems[0];
                             // A cylinder row's first column holds "radius x height", two parts
@@ -390,13 +384,12 @@ namespace DalbeLor
                             if (result == DialogResult.OK)
                             {
                                 var itemlength = fm.txtCylRadius.Text;
-                                var itemwidth = fm.txtCylHeight.Text;
+                                var itemheight = fm.txtCylHeight.Text;
                                 var itemdesc = fm.txtCylDescription.Text;
                                 var itemjustf = fm.cmbJustification3d.Text;
-                                var itemmode = string.Empty;
                                 // The radius and height are trimmed separately. For example,
                                 // "25.0" and "100.250" give "25x100.25".
-                                itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth);
+                                var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
                                 var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower();
                                 var sitem = GblVal.listsizescyl3d
                                             .Select((v, index) => new { v, index, v.Id})
@@ -404,8 +397,8 @@ namespace DalbeLor
                                             .FirstOrDefault();
                                 // The cylinder record uses the same three-field layout as the box
                                 // record, so both kinds can be read the same way.
-                                GblVal.listsizescyl3d[sitem.index].ItemString = itemmode + ":" + itemjustf + ":" + itemdesc;
-                                GblVal.listsizescyl3d[sitem.index].Dimension = itemmode;
+                                GblVal.listsizescyl3d[sitem.index].ItemString = itemdimension + ":" + itemjustf + ":" + itemdesc;
+                                GblVal.listsizescyl3d[sitem.index].Dimension = itemdimension;
                                 GblVal.listsizescyl3d[sitem.index].Position = itemjustf;
                                 GblVal.listsizescyl3d[sitem.index].Beskrivning = itemdesc;
 
@@ -414,11 +407,10 @@ namespace DalbeLor
                             else if (result == DialogResult.Retry)
                             {
                                 var itemlength = fm.txtCylRadius.Text;
-                                var itemwidth = fm.txtCylHeight.Text;
+                                var itemheight = fm.txtCylHeight.Text;
                                 var itemdesc = fm.txtCylDescription.Text;
                                 var itemjustf = fm.cmbJustification3d.Text;
-                                var itemmode = string.Empty;
-                                itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth);
+                                var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
                                 var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower();
                                 var sitem = GblVal.listsizescyl3d
                                             .Select((v, index) => new { v, index })
@@ -426,7 +418,7 @@ namespace DalbeLor
                                             .FirstOrDefault();
                                 // Retry adds the edited cylinder as a new entry and leaves the
                                 // selected one as it was.
-                                AddItemsLvCylMod(new List<string>() { itemmode + ":" + itemjustf + ":" + itemdesc });
+                                AddItemsLvCylMod(new List<string>() { itemdimension + ":" + itemjustf + ":" + itemdesc });
                             }
                         }
                     }
@@ -458,16 +450,15 @@ namespace DalbeLor
                                 var itemheight = fm.txtBoxHeight.Text;
                                 var itemdesc = fm.txtBoxDescription.Text;
                                 var itemjustf = fm.cmbJustification3d.Text;
-                                var itemmode = string.Empty;
-                                itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
+                                var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
                                 var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text + ":" + item.SubItems[3].Text.ToLower();
                                 // The f-box entry is matched by its Guid Id in listsizesbox3df.
                                 var sitem = GblVal.listsizesbox3df
                                             .Select((v, index) => new { v, index, v.Id })
                                             .Where(v => v.Id == (Guid)item.Tag)
                                             .FirstOrDefault();
-                                GblVal.listsizesbox3df[sitem.index].ItemString = itemmode + ":" + itemjustf + ":" + itemdesc;
-                                GblVal.listsizesbox3df[sitem.index].Dimension = itemmode;
+                                GblVal.listsizesbox3df[sitem.index].ItemString = itemdimension + ":" + itemjustf + ":" + itemdesc;
+                                GblVal.listsizesbox3df[sitem.index].Dimension = itemdimension;
                                 GblVal.listsizesbox3df[sitem.index].Position = itemjustf;
                                 GblVal.listsizesbox3df[sitem.index].Beskrivning = itemdesc;
 
@@ -480,8 +471,7 @@ namespace DalbeLor
                                 var itemheight = fm.txtBoxHeight.Text;
                                 var itemdesc = fm.txtBoxDescription.Text;
                                 var itemjustf = fm.cmbJustification3d.Text;
-                                var itemmode = string.Empty;
-                                itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
+                                var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
                                 var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text + ":" + item.SubItems[3].Text.ToLower();
                                 var sitem = GblVal.listsizesbox3df
                                             .Select((v, index) => new { v, index })
@@ -489,7 +479,7 @@ namespace DalbeLor
                                             .FirstOrDefault();
                                 // Retry in the f-box branch adds a new entry through
                                 // AddItemsLvBoxModf.
-                                AddItemsLvBoxModf(new List<string>() { itemmode + ":" + itemjustf + ":" + itemdesc });
+                                AddItemsLvBoxModf(new List<string>() { itemdimension + ":" + itemjustf + ":" + itemdesc });
                             }
                         }
                     }
@@ -516,11 +506,10 @@ namespace DalbeLor
                         if (result == DialogResult.OK)
                         {
                             var itemlength = fm.txtCylRadius.Text;
-                            var itemwidth = fm.txtCylHeight.Text;
+                            var itemheight = fm.txtCylHeight.Text;
                             var itemdesc = fm.txtCylDescription.Text;
                             var itemjustf = fm.cmbJustification3d.Text;
-                            var itemmode = string.Empty;
-                            itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth);
+                            var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
                             var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":" + item.SubItems[2].Text.ToLower() + ":" + item.SubItems[3].Text.ToLower();
                             // The f-cylinder entry is matched by the Guid Id held in the row's
                             // Tag.
@@ -528,8 +517,8 @@ namespace DalbeLor
                                         .Select((v, index) => new { v, index, v.Id})
                                         .Where(v => v.Id == (Guid)item.Tag)
                                         .FirstOrDefault();
-                            GblVal.listsizescyl3df[sitem.index].ItemString = itemmode + ":" + itemjustf + ":" + itemdesc;
-                            GblVal.listsizescyl3df[sitem.index].Dimension = itemmode;
+                            GblVal.listsizescyl3df[sitem.index].ItemString = itemdimension + ":" + itemjustf + ":" + itemdesc;
+                            GblVal.listsizescyl3df[sitem.index].Dimension = itemdimension;
                             GblVal.listsizescyl3df[sitem.index].Position = itemjustf;
                             GblVal.listsizescyl3df[sitem.index].Beskrivning = itemdesc;
 
@@ -538,11 +527,10 @@ namespace DalbeLor
                         else if (result == DialogResult.Retry)
                         {
                             var itemlength = fm.txtCylRadius.Text;
-                            var itemwidth = fm.txtCylHeight.Text;
+                            var itemheight = fm.txtCylHeight.Text;
                             var itemdesc = fm.txtCylDescription.Text;
                             var itemjustf = fm.cmbJustification3d.Text;
-                            var itemmode = string.Empty;
-                            itemmode = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemwidth.Contains(".") ? itemwidth.Trim().TrimEnd('0').TrimEnd('.') : itemwidth);
+                            var itemdimension = (itemlength.Contains(".") ? itemlength.Trim().TrimEnd('0').TrimEnd('.') : itemlength) + "x" + (itemheight.Contains(".") ? itemheight.Trim().TrimEnd('0').TrimEnd('.') : itemheight);
                             var itemstring2Chk = item.GetSubItemFirst().ToLower() + ":"+ item.SubItems[2].Text.ToLower() + ":" + item.SubItems[3].Text.ToLower();
                             var sitem = GblVal.listsizescyl3df
                                         .Select((v, index) => new { v, index })
@@ -550,7 +538,7 @@ namespace DalbeLor
                                         .FirstOrDefault();
                             // Retry in the f-cylinder branch adds a new entry through
                             // AddItemsLvCylModf.
-                            AddItemsLvCylModf(new List<string>() { itemmode + ":" + itemjustf + ":" + itemdesc});
+                            AddItemsLvCylModf(new List<string>() { itemdimension + ":" + itemjustf + ":" + itemdesc});
                         }
                     }
 
