@@ -391,63 +391,63 @@ namespace DalbeLor
                         // Null entries in the file are skipped. An unknown type stops the import
                         // at that point, so components before it stay imported and those after it
                         // are not.
-                        foreach (Component3D c3d2 in c3dList.Components)
+                        foreach (Component3D component in c3dList.Components)
                         {
-                            if (c3d2 == null)
+                            if (component == null)
                                 continue;
-                            if (c3d2.ComponentType == "stege")
+                            if (component.ComponentType == "stege")
                             {
                                 if (dialResult == DialogResult.No)
-                                    AddItemsLvMod(c3d2.List, "stege");
+                                    AddItemsLvMod(component.List, "stege");
                                 else
-                                    AddItemsLv(c3d2.List, "stege");
+                                    AddItemsLv(component.List, "stege");
                             }
-                            else if (c3d2.ComponentType == "ranna")
+                            else if (component.ComponentType == "ranna")
                             {
                                 if (dialResult == DialogResult.No)
-                                    AddItemsLvMod(c3d2.List, "ränna");
+                                    AddItemsLvMod(component.List, "ränna");
                                 else
-                                    AddItemsLv(c3d2.List, "ränna");
+                                    AddItemsLv(component.List, "ränna");
                             }
-                            else if (c3d2.ComponentType == "c3dpipe")
+                            else if (component.ComponentType == "c3dpipe")
                             {
                                 if (dialResult == DialogResult.No)
-                                    AddItemsLvPipeMod(c3d2.List);
+                                    AddItemsLvPipeMod(component.List);
                                 else
-                                    AddItemsLvPipe(c3d2.List);
+                                    AddItemsLvPipe(component.List);
                             }
-                            else if (c3d2.ComponentType == "c3dbox")
+                            else if (component.ComponentType == "c3dbox")
                             {
                                 if (dialResult == DialogResult.No)
-                                    AddItemsLvBoxMod(c3d2.List);
+                                    AddItemsLvBoxMod(component.List);
                                 else
-                                    AddItemsLvBox(c3d2.List);
+                                    AddItemsLvBox(component.List);
                             }
-                            else if (c3d2.ComponentType == "c3dcyl")
+                            else if (component.ComponentType == "c3dcyl")
                             {
                                 if (dialResult == DialogResult.No)
-                                    AddItemsLvCylMod(c3d2.List);
+                                    AddItemsLvCylMod(component.List);
                                 else
-                                    AddItemsLvCyl(c3d2.List);
+                                    AddItemsLvCyl(component.List);
                             }
-                            else if (c3d2.ComponentType == "c3dboxhole")
+                            else if (component.ComponentType == "c3dboxhole")
                             {
                                 if (dialResult == DialogResult.No)
-                                    AddItemsLvBoxModf(c3d2.List);
+                                    AddItemsLvBoxModf(component.List);
                                 else
-                                    AddItemsLvBoxf(c3d2.List);
+                                    AddItemsLvBoxf(component.List);
                             }
-                            else if (c3d2.ComponentType == "c3dcylhole")
+                            else if (component.ComponentType == "c3dcylhole")
                             {
                                 if (dialResult == DialogResult.No)
-                                    AddItemsLvCylModf(c3d2.List);
+                                    AddItemsLvCylModf(component.List);
                                 else
-                                    AddItemsLvCylf(c3d2.List);
+                                    AddItemsLvCylf(component.List);
                             }
                             else
                             {
                                 this.Cursor = Cursors.Arrow;
-                                MessageBox.Show("Ej giltigt filformat " + c3d2.ComponentType);
+                                MessageBox.Show("Ej giltigt filformat " + component.ComponentType);
                                 return;
                             }
                         }
@@ -562,51 +562,51 @@ namespace DalbeLor
                         }
                         else if (c3dList != null && c3dList.Components != null && c3dList.Components.Count > 0)
                         {
-                            foreach (Component3D c3d2 in c3dList.Components)
+                            foreach (Component3D component in c3dList.Components)
                             {
-                                if (c3d2 == null)
+                                if (component == null)
                                     continue;
-                                if (c3d2.ComponentType == "stege")
+                                if (component.ComponentType == "stege")
                                 {
                                     if (dialResult == DialogResult.No)
-                                        AddItemsLvMod(c3d2.List, "stege");
+                                        AddItemsLvMod(component.List, "stege");
                                     else
-                                        AddItemsLv(c3d2.List, "stege");
+                                        AddItemsLv(component.List, "stege");
                                 }
-                                else if (c3d2.ComponentType == "ranna")
+                                else if (component.ComponentType == "ranna")
                                 {
                                     if (dialResult == DialogResult.No)
-                                        AddItemsLvMod(c3d2.List, "ränna");
+                                        AddItemsLvMod(component.List, "ränna");
                                     else
-                                        AddItemsLv(c3d2.List, "ränna");
+                                        AddItemsLv(component.List, "ränna");
                                 }
-                                else if (c3d2.ComponentType == "c3dpipe")
+                                else if (component.ComponentType == "c3dpipe")
                                 {
                                     if (dialResult == DialogResult.No)
-                                        AddItemsLvPipeMod(c3d2.List);
+                                        AddItemsLvPipeMod(component.List);
                                     else
-                                        AddItemsLvPipe(c3d2.List);
+                                        AddItemsLvPipe(component.List);
                                 }
-                                else if (c3d2.ComponentType == "c3dbox")
+                                else if (component.ComponentType == "c3dbox")
                                 {
                                     if (dialResult == DialogResult.No)
-                                        AddItemsLvBoxMod(c3d2.List);
+                                        AddItemsLvBoxMod(component.List);
                                     else
-                                        AddItemsLvBox(c3d2.List);
+                                        AddItemsLvBox(component.List);
                                 }
-                                else if (c3d2.ComponentType == "c3dcyl")
+                                else if (component.ComponentType == "c3dcyl")
                                 {
                                     if (dialResult == DialogResult.No)
-                                        AddItemsLvCylMod(c3d2.List);
+                                        AddItemsLvCylMod(component.List);
                                     else
-                                        AddItemsLvCyl(c3d2.List);
+                                        AddItemsLvCyl(component.List);
                                 }
                                 else
                                 {
                                     // In this variant an unknown component type skips only that
                                     // component and continues with the rest.
                                     this.Cursor = Cursors.Arrow;
-                                    MessageBox.Show("Ej giltigt filformat " + c3d2.ComponentType);
+                                    MessageBox.Show("Ej giltigt filformat " + component.ComponentType);
                                     continue;
                                 }
                             }
@@ -634,7 +634,7 @@ namespace DalbeLor
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
-                bool flag = false;
+                bool hasSizes = false;
                 if (PaletteType.ToLower() == "stege" || PaletteType.ToLower() == "ränna")
                 {
                     if (PaletteType.ToLower() == "stege")
@@ -645,14 +645,14 @@ namespace DalbeLor
                         {
                             if (GblVal.listsizes2d != null && GblVal.listsizes2d.Count > 0)
                             {
-                                flag = true;
+                                hasSizes = true;
                             }
                         }
                         else 
                         {
                             if (GblVal.listsizes3d != null && GblVal.listsizes3d.Count > 0)
                             {
-                                flag = true;
+                                hasSizes = true;
                             }
                         }
                     }
@@ -662,18 +662,18 @@ namespace DalbeLor
                         {
                             if (GblVal.listsizesranna2d != null && GblVal.listsizesranna2d.Count > 0)
                             {
-                                flag = true;
+                                hasSizes = true;
                             }
                         }
                         else
                         {
                             if (GblVal.listsizesranna3d != null && GblVal.listsizesranna3d.Count > 0)
                             {
-                                flag = true;
+                                hasSizes = true;
                             }
                         }
                     }
-                    if (flag)
+                    if (hasSizes)
                     {
                         this.importToolStripMenuItem.Enabled = true;
                         this.exportToolStripMenuItem.Enabled = true;
@@ -692,9 +692,9 @@ namespace DalbeLor
                 {
                     if (GblVal.listsizespipe3d != null && GblVal.listsizespipe3d.Count > 0)
                     {
-                        flag = true;
+                        hasSizes = true;
                     }
-                    if (flag)
+                    if (hasSizes)
                     {
                         this.importToolStripMenuItem.Enabled = true;
                         this.exportToolStripMenuItem.Enabled = true;
@@ -719,31 +719,31 @@ namespace DalbeLor
                     {
                         if (GblVal.listsizesbox3d != null && GblVal.listsizesbox3d.Count > 0)
                         {
-                            flag = true;
+                            hasSizes = true;
                         }
                     }
                     else if (listComponents.SelectedIndex == 3)
                     {
                         if (GblVal.listsizescyl3d != null && GblVal.listsizescyl3d.Count > 0)
                         {
-                            flag = true;
+                            hasSizes = true;
                         }
                     }
                     else if (listComponents.SelectedIndex == 0)
                     {
                         if (GblVal.listsizesbox3df != null && GblVal.listsizesbox3df.Count > 0)
                         {
-                            flag = true;
+                            hasSizes = true;
                         }
                     }
                     else if (listComponents.SelectedIndex == 1)
                     {
                         if (GblVal.listsizescyl3df != null && GblVal.listsizescyl3df.Count > 0)
                         {
-                            flag = true;
+                            hasSizes = true;
                         }
                     }
-                    if (flag) 
+                    if (hasSizes) 
                     {
                         this.importToolStripMenuItem.Enabled = true;
                         this.exportToolStripMenuItem.Enabled = true;
