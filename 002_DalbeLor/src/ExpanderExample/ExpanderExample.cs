@@ -90,7 +90,7 @@ namespace ExpanderExample
             ListItem? itemExist = items.Where(item => item.Title.ToLower() == toolbarcaption.ToLower()).FirstOrDefault();
             if (itemExist == null)
             {
-                itemContainer.AddListItem(item); ;
+                itemContainer.AddListItem(item);
                 items.Add(itemContainer);
             }
             else

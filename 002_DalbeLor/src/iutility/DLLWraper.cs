@@ -238,24 +238,24 @@ namespace iutility {
 		/// <summary>
 		/// Set Var variables
 		/// </summary>
-		public static void InvokeacedSetVar(string p, double p_2) {
+		public static void InvokeacedSetVar(string p, double value) {
 			if (GetACRegistryKey().ToLower().Contains("r21") || GetACRegistryKey().ToLower().Contains("r22") || GetACRegistryKey().ToLower().Contains("r23") || GetACRegistryKey().ToLower().Contains("r24")) {
-				Autodesk.AutoCAD.ApplicationServices.Core.Application.SetSystemVariable(p, p_2);
+				Autodesk.AutoCAD.ApplicationServices.Core.Application.SetSystemVariable(p, value);
 			}
 			else {
 				if (GblVal.Is64BitOperatingSystem) {
-					acedSetVarx64(p, p_2);
+					acedSetVarx64(p, value);
 				}
 				else {
-					acedSetVar(p, p_2);
+					acedSetVar(p, value);
 				}
 			}
 		}
 		/// <summary>
 		/// Set Var variables
 		/// </summary>
-		public static void Invokesds_SetVar(string p, double p_2) {
-			sds_SetVar(p, p_2);
+		public static void Invokesds_SetVar(string p, double value) {
+			sds_SetVar(p, value);
 		}
 		/// <summary>
 		/// Set Text Styles

@@ -317,7 +317,7 @@ namespace iutility
                 }
                 else if (ctrl is ComboBox)
                 {
-                    SetValue(dr, ctrl.Name, ((ComboBox)ctrl).Text.ToString(), "ComboBox");
+                    SetValue(dr, ctrl.Name, ((ComboBox)ctrl).Text, "ComboBox");
                 }
                 else if (ctrl is CheckBox)
                 {
@@ -362,7 +362,7 @@ namespace iutility
                         }
                         else if (c is ComboBox)
                         {
-                            SetValue(dr1, c.Name, ((ComboBox)c).Text.ToString(), "ComboBox");
+                            SetValue(dr1, c.Name, ((ComboBox)c).Text, "ComboBox");
                         }
                         else if (c is CheckBox)
                         {

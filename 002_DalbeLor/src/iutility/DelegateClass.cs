@@ -157,20 +157,20 @@ namespace iutility
             }
         }
 
-        public void VisibleControl(System.Windows.Forms.Control Ctrl, bool EnableOrNot, string DisplayString)
+        public void VisibleControl(System.Windows.Forms.Control Ctrl, bool VisibleOrNot, string DisplayString)
         {
             try
             {
                 if (Ctrl.InvokeRequired)
                 {
                     //this is worker thread
-                    Ctrl.Invoke(new VisibleCtrlDelegate(VisibleControl), new object[] { Ctrl, EnableOrNot, DisplayString });
+                    Ctrl.Invoke(new VisibleCtrlDelegate(VisibleControl), new object[] { Ctrl, VisibleOrNot, DisplayString });
                 }
                 else
                 {
                     // The flag parameter sets visibility here, not enabled state, and the text is
                     // replaced as well.
-                    Ctrl.Visible = EnableOrNot;
+                    Ctrl.Visible = VisibleOrNot;
                     Ctrl.Text = DisplayString;
                     Ctrl.Refresh();
                 }

@@ -45,7 +45,6 @@ namespace iutility
         {
             if (e.ClickCount == 2)
             {
-                string res = string.Empty;
                 TextBlock tb = (TextBlock)sender;
                 MainWindowViewModel mvm = (MainWindowViewModel)this.DataContext;
 
@@ -103,7 +102,6 @@ namespace iutility
 
         private void menuItemExecute_Click(object sender, RoutedEventArgs e)
         {
-            string res = string.Empty;
             MainWindowViewModel mvm = (MainWindowViewModel)this.DataContext;
 
             string reqBlockName = string.Empty;
@@ -113,8 +111,8 @@ namespace iutility
             foreach (var li in mvm.Items)
             {
                 bool found = false;
-                var dd = li.ListItems.Where(appi => appi.Selected).ToArray();
-                if (dd.Length > 1)
+                var selected = li.ListItems.Where(appi => appi.Selected).ToArray();
+                if (selected.Length > 1)
                 {
                     System.Windows.MessageBox.Show("Multiple items cannot execute");
                     return;
@@ -153,7 +151,6 @@ namespace iutility
 
         private void menuItemDelete_Click(object sender, RoutedEventArgs e)
         {
-            string res = string.Empty;
             MainWindowViewModel mvm = (MainWindowViewModel)this.DataContext;
 
             string reqBlockName = string.Empty;
@@ -221,18 +218,18 @@ namespace iutility
 
         private void menuItemImport_Click(object sender, RoutedEventArgs e)
         {
-            var saveFileDialog = new System.Windows.Forms.OpenFileDialog
+            var openFileDialog = new System.Windows.Forms.OpenFileDialog
             {
                 Title = "Import detaljer",
                 Filter = "*.dat|*.dat",
                 DefaultExt = "dat"
             };
-            if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string path = saveFileDialog.FileName;
-                MainWindowViewModel mvm2 = GblVal.DeserialiseObject<MainWindowViewModel>(path);
+                string path = openFileDialog.FileName;
+                MainWindowViewModel imported = GblVal.DeserialiseObject<MainWindowViewModel>(path);
 
-                if (mvm2 != null)
+                if (imported != null)
                 {
 
                     
@@ -246,7 +243,7 @@ namespace iutility
 
                     // This pass removes imported items whose block name already exists, ignoring
                     // case. It walks copies made by ToList, so removing items is safe here.
-                    foreach (var li in mvm2.Items.ToList())
+                    foreach (var li in imported.Items.ToList())
                     {
 
                         foreach (var appLi in li.ListItems.ToList())
@@ -260,16 +257,16 @@ namespace iutility
                         }
                         if (li.ListItems.Count() == 0)
                         {
-                            mvm2.Items.Remove(li);
+                            imported.Items.Remove(li);
                         }
 
                     }
                     // A second pass does the same check with in-place index walking. Running it
                     // again leaves the result unchanged.
                     int i = 0;
-                    while (i < mvm2.Items.Count)
+                    while (i < imported.Items.Count)
                     {
-                        ListItem li = mvm2.Items[i];
+                        ListItem li = imported.Items[i];
                         int j = 0;
                         while (j < li.ListItems.Count)
                         {
@@ -286,14 +283,14 @@ namespace iutility
                         }
                         if (li.ListItems.Count() == 0)
                         {
-                            mvm2.Items.Remove(li);
+                            imported.Items.Remove(li);
                         } else
                         {
                             i++;
                         }
                     }
 
-                    foreach (ListItem li in mvm2.Items)
+                    foreach (ListItem li in imported.Items)
                     {
                         foreach (ApplicationListItem appLi in li.ListItems)
                         {
