@@ -483,34 +483,34 @@ namespace DalbeLor
                 // The size column gets the text returned by GetNumberOfItems appended to it.
                 if (!find)
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
                     if (string.IsNullOrEmpty(position3d))
                     {
                         // Column 0 is a running row number starting at 1. The columns that follow
                         // are size, position and description.
-                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, description), position, description });
+                        lw = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, description), position, description });
                     }
                     else
                     {
-                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + position3d, description), position + "-" + position3d, description });
+                        lw = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + position3d, description), position + "-" + position3d, description });
                     }
                     // The Tag holds the item's Id, which links the row back to its ComponentItem.
-                    listView.Tag = Id;
-                    listSizes.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizes.Items.Add(lw);
                 }
                 else
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
                     if (string.IsNullOrEmpty(position3d))
                     {
-                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, description), position, description });
+                        lw = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position, description), position, description });
                     }
                     else
                     {
-                        listView = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + position3d, description), position + "-" + position3d, description });
+                        lw = new ListViewItem(new[] { (listSizes.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizes, size, position + "-" + position3d, description), position + "-" + position3d, description });
                     }
-                    listView.Tag = Id;
-                    listSizes.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizes.Items.Add(lw);
                 }
             }
 
@@ -559,21 +559,21 @@ namespace DalbeLor
                 }
                 if (!find)
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
+                    lw = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
-                    listView.Tag = Id;
-                    listSizesC3D.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizesC3D.Items.Add(lw);
                 }
                 else
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
+                    lw = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
-                    listView.Tag = Id;
-                    listSizesC3D.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizesC3D.Items.Add(lw);
                 }
             }
 
@@ -618,21 +618,21 @@ namespace DalbeLor
                 }
                 if (!find)
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
+                    lw = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
-                    listView.Tag = Id;
-                    listSizesC3D.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizesC3D.Items.Add(lw);
                 }
                 else
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
+                    lw = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
-                    listView.Tag = Id;
-                    listSizesC3D.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizesC3D.Items.Add(lw);
                 }
             }
 
@@ -677,21 +677,21 @@ namespace DalbeLor
                 }
                 if (!find)
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
+                    lw = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
-                    listView.Tag = Id;
-                    listSizesC3D.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizesC3D.Items.Add(lw);
                 }
                 else
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
+                    lw = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
-                    listView.Tag = Id;
-                    listSizesC3D.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizesC3D.Items.Add(lw);
                 }
             }
 
@@ -736,21 +736,21 @@ namespace DalbeLor
                 }
                 if (!find)
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
+                    lw = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
-                    listView.Tag = Id;
-                    listSizesC3D.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizesC3D.Items.Add(lw);
                 }
                 else
                 {
-                    ListViewItem listView = null;
+                    ListViewItem lw = null;
 
-                    listView = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
+                    lw = new ListViewItem(new[] { (listSizesC3D.Items.Count + 1).ToString(), size + GetNumberOfItems(listSizesC3D, size, position, description), position, description });
 
-                    listView.Tag = Id;
-                    listSizesC3D.Items.Add(listView);
+                    lw.Tag = Id;
+                    listSizesC3D.Items.Add(lw);
                 }
             }
 
