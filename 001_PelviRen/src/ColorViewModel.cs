@@ -10,7 +10,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.ComponentModel;
-using system = System;
 using Color = System.Drawing.Color;
 
 namespace PelviRen
@@ -262,17 +261,17 @@ namespace PelviRen
                     // Only the exact prefix "Color " is stripped, and case matters here. "color
                     // 42" or any other text throws FormatException, and a number outside the short
                     // range throws OverflowException.
-                    short item = Convert.ToInt16(color.Replace("Color ", string.Empty));
+                    short colorIndex = Convert.ToInt16(color.Replace("Color ", string.Empty));
                     // Numbers above 255 or below 0 throw OverflowException here, so "Color 256" is
                     // only accepted through the fixed list above.
-                    byte index = System.Convert.ToByte(item);
+                    byte index = System.Convert.ToByte(colorIndex);
                     int rgb = Teigha.Colors.EntityColor.LookUpRgb(index);
                     // LookUpRgb packs the colour as 0xRRGGBB. For example, index 1 packed as
                     // 0xFF0000 gives red 255, green 0 and blue 0.
                     long blue = rgb & 0xFF;
                     long green = (rgb & 0xFF00) >> 8;
                     long red = (rgb >> 16);
-                    string newname = String.Format("Color {0}", item);
+                    string newname = String.Format("Color {0}", colorIndex);
                     // The "Color n" entry is added with its looked-up RGB before the name is
                     // mapped, so the list gains "Color 1" even when "Red" is what gets returned.
                     if (!_myAcadColors.Contains(newname))
@@ -424,74 +423,74 @@ namespace PelviRen
             {
                 // The index is also used as the display key. For example, index 30 becomes "Color
                 // 30", and its swatch uses the RGB that LookUpRgb returns for 30.
-                short rgb = color.ColorIndex;
+                short colorIndex = color.ColorIndex;
                 // Convert.ToByte throws OverflowException for an index above 255 or below 0.
-                byte index = System.Convert.ToByte(rgb);
-                int il = Teigha.Colors.EntityColor.LookUpRgb(index);
+                byte index = System.Convert.ToByte(colorIndex);
+                int packedRgb = Teigha.Colors.EntityColor.LookUpRgb(index);
                 // LookUpRgb packs the colour as 0xRRGGBB. For example, 0xFF7F00 gives blue 0x00,
                 // green 0x7F = 127 and red 0xFF = 255.
-                long blue = il & 0xFF;
-                long green = (il & 0xFF00) >> 8;
-                long red = (il >> 16);
-                String newname = String.Format("Color {0}", rgb);
-                string rgb1 = rgb.ToString();
-                // rgb1 ends up either a number or a plain name, neither containing a comma. The
+                long blue = packedRgb & 0xFF;
+                long green = (packedRgb & 0xFF00) >> 8;
+                long red = (packedRgb >> 16);
+                String newname = String.Format("Color {0}", colorIndex);
+                string indexName = colorIndex.ToString();
+                // indexName ends up either a number or a plain name, neither containing a comma. The
                 // check below therefore always produces "Color n".
-                switch (rgb1)
+                switch (indexName)
                 {
                     case "1":
                         {
-                            rgb1 = "Red";
+                            indexName = "Red";
                             break;
                         }
                     case "2":
                         {
-                            rgb1 = "Yellow";
+                            indexName = "Yellow";
                             break;
                         }
                     case "3":
                         {
-                            rgb1 = "Green";
+                            indexName = "Green";
                             break;
                         }
                     case "4":
                         {
-                            rgb1 = "Cyan";
+                            indexName = "Cyan";
                             break;
                         }
                     case "5":
                         {
-                            rgb1 = "Blue";
+                            indexName = "Blue";
                             break;
                         }
                     case "6":
                         {
-                            rgb1 = "Magenta";
+                            indexName = "Magenta";
                             break;
                         }
                     case "7":
                         {
-                            rgb1 = "White";
+                            indexName = "White";
                             break;
                         }
                     case "0":
                         {
-                            rgb1 = "ByBlock";
+                            indexName = "ByBlock";
                             break;
                         }
                     case "256":
                         {
-                            rgb1 = "ByLayer";
+                            indexName = "ByLayer";
                             break;
                         }
                 }
-                if (!rgb1.Contains(","))
+                if (!indexName.Contains(","))
                 {
-                    newname = String.Format("Color {0}", rgb);
+                    newname = String.Format("Color {0}", colorIndex);
                 }
                 else
                 {
-                    newname = rgb1;
+                    newname = indexName;
                 }
                 // For 1–7, 0 and 256 this path stores and returns "Color n", not the plain names
                 // that GetAcadColor returns for the same numbers.
@@ -781,7 +780,7 @@ namespace PelviRen
                 // The byte operands are promoted to int before subtraction, so negative
                 // differences square correctly. Example: 250,10,10 against 255,0,0 gives 25 + 100
                 // + 100 = 225.
-                double temp = system.Math.Pow(System.Convert.ToByte(m_acadIndices[key][0]) - red, 2) + system.Math.Pow(System.Convert.ToByte(m_acadIndices[key][1]) - green, 2) + system.Math.Pow(System.Convert.ToByte(m_acadIndices[key][2]) - blue, 2);
+                double temp = Math.Pow(System.Convert.ToByte(m_acadIndices[key][0]) - red, 2) + Math.Pow(System.Convert.ToByte(m_acadIndices[key][1]) - green, 2) + Math.Pow(System.Convert.ToByte(m_acadIndices[key][2]) - blue, 2);
                 // Strict "<" keeps the earliest row on a tie. Rows 10, 50, 90, 130, 170, 210 and
                 // 255 repeat the RGB of 1, 2, 3, 4, 5, 6 and 7, so an exact match of those colours
                 // returns the lower index.
@@ -1070,9 +1069,9 @@ namespace PelviRen
             // from prev, which the loop does not change.
             for (int key = 0; key < m_acadIndices.Count; key++)
             {
-                int diff1 = system.Math.Abs(m_acadIndices[key][0] - red) * 256;
-                int diff2 = system.Math.Abs(m_acadIndices[key][1] - green) * 256;
-                int diff3 = system.Math.Abs(m_acadIndices[key][2] - blue) * 256;
+                int diff1 = Math.Abs(m_acadIndices[key][0] - red) * 256;
+                int diff2 = Math.Abs(m_acadIndices[key][1] - green) * 256;
+                int diff3 = Math.Abs(m_acadIndices[key][2] - blue) * 256;
                 int sum = diff1 + diff2 + diff3;
                 if (sum2 == -1 || sum < sum2)
                 {
